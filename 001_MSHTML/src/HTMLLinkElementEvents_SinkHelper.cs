@@ -1,0 +1,353 @@
+using System.Runtime.InteropServices;
+
+namespace MSHTML
+{
+	[ClassInterface(ClassInterfaceType.None)]
+internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElementEvents
+	{
+		/// <summary>
+		/// Each event checks its delegate for null before calling it. Invoking a null delegate
+		/// would throw a NullReferenceException back into the engine's event call. Events with
+		/// nothing attached are therefore normal and stay silent.
+		/// </summary>
+		public void onerror() {
+			if(m_onerrorDelegate != null) {
+				m_onerrorDelegate();
+			}
+		}
+		/// <summary>
+		/// Void events give the engine no answer. Any exception thrown by the handler passes out
+		/// through this call unchanged.
+		/// </summary>
+		public void onload() {
+			if(m_onloadDelegate != null) {
+				m_onloadDelegate();
+			}
+		}
+		public void onbeforeeditfocus() {
+			if(m_onbeforeeditfocusDelegate != null) {
+				m_onbeforeeditfocusDelegate();
+			}
+		}
+		public void onreadystatechange() {
+			if(m_onreadystatechangeDelegate != null) {
+				m_onreadystatechangeDelegate();
+			}
+		}
+		public void oncellchange() {
+			if(m_oncellchangeDelegate != null) {
+				m_oncellchangeDelegate();
+			}
+		}
+		public void onrowsinserted() {
+			if(m_onrowsinsertedDelegate != null) {
+				m_onrowsinsertedDelegate();
+			}
+		}
+		public void onrowsdelete() {
+			if(m_onrowsdeleteDelegate != null) {
+				m_onrowsdeleteDelegate();
+			}
+		}
+		/// <summary>
+		/// Events that return bool pass the handler's answer straight back to the engine. These are
+		/// the cancellable events, so the engine uses the value as the outcome of the event.
+		/// Changing one of these methods to void, or the reverse, would no longer match the
+		/// HTMLLinkElementEvents interface this class implements.
+		/// </summary>
+		public bool oncontextmenu() {
+			if(m_oncontextmenuDelegate != null) {
+				return m_oncontextmenuDelegate();
+			}
+			// With no handler attached, a cancellable event answers false, since default(bool) is
+			// false. Every bool-returning method below keeps this same fallback, so the browser
+			// engine always gets a defined answer.
+			return default(bool);
+		}
+		public bool onpaste() {
+			if(m_onpasteDelegate != null) {
+				return m_onpasteDelegate();
+			}
+			return default(bool);
+		}
+		public bool onbeforepaste() {
+			if(m_onbeforepasteDelegate != null) {
+				return m_onbeforepasteDelegate();
+			}
+			return default(bool);
+		}
+		public bool oncopy() {
+			if(m_oncopyDelegate != null) {
+				return m_oncopyDelegate();
+			}
+			return default(bool);
+		}
+		public bool onbeforecopy() {
+			if(m_onbeforecopyDelegate != null) {
+				return m_onbeforecopyDelegate();
+			}
+			return default(bool);
+		}
+		public bool oncut() {
+			if(m_oncutDelegate != null) {
+				return m_oncutDelegate();
+			}
+			return default(bool);
+		}
+		public bool onbeforecut() {
+			if(m_onbeforecutDelegate != null) {
+				return m_onbeforecutDelegate();
+			}
+			return default(bool);
+		}
+		public bool ondrop() {
+			if(m_ondropDelegate != null) {
+				return m_ondropDelegate();
+			}
+			return default(bool);
+		}
+		public void ondragleave() {
+			if(m_ondragleaveDelegate != null) {
+				m_ondragleaveDelegate();
+			}
+		}
+		public bool ondragover() {
+			if(m_ondragoverDelegate != null) {
+				return m_ondragoverDelegate();
+			}
+			return default(bool);
+		}
+		public bool ondragenter() {
+			if(m_ondragenterDelegate != null) {
+				return m_ondragenterDelegate();
+			}
+			return default(bool);
+		}
+		public void ondragend() {
+			if(m_ondragendDelegate != null) {
+				m_ondragendDelegate();
+			}
+		}
+		public bool ondrag() {
+			if(m_ondragDelegate != null) {
+				return m_ondragDelegate();
+			}
+			return default(bool);
+		}
+		public void onresize() {
+			if(m_onresizeDelegate != null) {
+				m_onresizeDelegate();
+			}
+		}
+		public void onblur() {
+			if(m_onblurDelegate != null) {
+				m_onblurDelegate();
+			}
+		}
+		public void onfocus() {
+			if(m_onfocusDelegate != null) {
+				m_onfocusDelegate();
+			}
+		}
+		public void onscroll() {
+			if(m_onscrollDelegate != null) {
+				m_onscrollDelegate();
+			}
+		}
+		public void onpropertychange() {
+			if(m_onpropertychangeDelegate != null) {
+				m_onpropertychangeDelegate();
+			}
+		}
+		public void onlosecapture() {
+			if(m_onlosecaptureDelegate != null) {
+				m_onlosecaptureDelegate();
+			}
+		}
+		public void ondatasetcomplete() {
+			if(m_ondatasetcompleteDelegate != null) {
+				m_ondatasetcompleteDelegate();
+			}
+		}
+		public void ondataavailable() {
+			if(m_ondataavailableDelegate != null) {
+				m_ondataavailableDelegate();
+			}
+		}
+		public void ondatasetchanged() {
+			if(m_ondatasetchangedDelegate != null) {
+				m_ondatasetchangedDelegate();
+			}
+		}
+		public void onrowenter() {
+			if(m_onrowenterDelegate != null) {
+				m_onrowenterDelegate();
+			}
+		}
+		/// <summary>
+		/// onrowexit, onerrorupdate and onbeforeupdate return bool, unlike their neighbouring data
+		/// events onrowenter and onafterupdate. Keep each return type as declared by
+		/// HTMLLinkElementEvents.
+		/// </summary>
+		public bool onrowexit() {
+			if(m_onrowexitDelegate != null) {
+				return m_onrowexitDelegate();
+			}
+			return default(bool);
+		}
+		public bool onerrorupdate() {
+			if(m_onerrorupdateDelegate != null) {
+				return m_onerrorupdateDelegate();
+			}
+			return default(bool);
+		}
+		public void onafterupdate() {
+			if(m_onafterupdateDelegate != null) {
+				m_onafterupdateDelegate();
+			}
+		}
+		public bool onbeforeupdate() {
+			if(m_onbeforeupdateDelegate != null) {
+				return m_onbeforeupdateDelegate();
+			}
+			return default(bool);
+		}
+		public bool ondragstart() {
+			if(m_ondragstartDelegate != null) {
+				return m_ondragstartDelegate();
+			}
+			return default(bool);
+		}
+		public void onfilterchange() {
+			if(m_onfilterchangeDelegate != null) {
+				m_onfilterchangeDelegate();
+			}
+		}
+		public bool onselectstart() {
+			if(m_onselectstartDelegate != null) {
+				return m_onselectstartDelegate();
+			}
+			return default(bool);
+		}
+		public void onmouseup() {
+			if(m_onmouseupDelegate != null) {
+				m_onmouseupDelegate();
+			}
+		}
+		public void onmousedown() {
+			if(m_onmousedownDelegate != null) {
+				m_onmousedownDelegate();
+			}
+		}
+		public void onmousemove() {
+			if(m_onmousemoveDelegate != null) {
+				m_onmousemoveDelegate();
+			}
+		}
+		public void onmouseover() {
+			if(m_onmouseoverDelegate != null) {
+				m_onmouseoverDelegate();
+			}
+		}
+		public void onmouseout() {
+			if(m_onmouseoutDelegate != null) {
+				m_onmouseoutDelegate();
+			}
+		}
+		public void onkeyup() {
+			if(m_onkeyupDelegate != null) {
+				m_onkeyupDelegate();
+			}
+		}
+		public void onkeydown() {
+			if(m_onkeydownDelegate != null) {
+				m_onkeydownDelegate();
+			}
+		}
+		public bool onkeypress() {
+			if(m_onkeypressDelegate != null) {
+				return m_onkeypressDelegate();
+			}
+			return default(bool);
+		}
+		public bool ondblclick() {
+			if(m_ondblclickDelegate != null) {
+				return m_ondblclickDelegate();
+			}
+			return default(bool);
+		}
+		/// <summary>
+		/// The handler's result is returned as is. Only an unattached handler falls back to false.
+		/// </summary>
+		public bool onclick() {
+			if(m_onclickDelegate != null) {
+				return m_onclickDelegate();
+			}
+			return default(bool);
+		}
+		public bool onhelp() {
+			if(m_onhelpDelegate != null) {
+				return m_onhelpDelegate();
+			}
+			return default(bool);
+		}
+
+	/// <summary>
+	/// Starts with no handlers attached and the cookie at zero, so every event is ignored until a
+	/// delegate is stored. The void events then do nothing, and the bool events return false.
+	/// </summary>
+	internal HTMLLinkElementEvents_SinkHelper()
+	{
+	// The cookie starts at zero here and is kept alongside the handlers.
+	m_dwCookie  =  0;
+	m_onerrorDelegate  =  null;
+	m_onloadDelegate  =  null;
+	m_onbeforeeditfocusDelegate  =  null;
+	m_onreadystatechangeDelegate  =  null;
+	m_oncellchangeDelegate  =  null;
+	m_onrowsinsertedDelegate  =  null;
+	m_onrowsdeleteDelegate  =  null;
+	m_oncontextmenuDelegate  =  null;
+	m_onpasteDelegate  =  null;
+	m_onbeforepasteDelegate  =  null;
+	m_oncopyDelegate  =  null;
+	m_onbeforecopyDelegate  =  null;
+	m_oncutDelegate  =  null;
+	m_onbeforecutDelegate  =  null;
+	m_ondropDelegate  =  null;
+	m_ondragleaveDelegate  =  null;
+	m_ondragoverDelegate  =  null;
+	m_ondragenterDelegate  =  null;
+	m_ondragendDelegate  =  null;
+	m_ondragDelegate  =  null;
+	m_onresizeDelegate  =  null;
+	m_onblurDelegate  =  null;
+	m_onfocusDelegate  =  null;
+	m_onscrollDelegate  =  null;
+	m_onpropertychangeDelegate  =  null;
+	m_onlosecaptureDelegate  =  null;
+	m_ondatasetcompleteDelegate  =  null;
+	m_ondataavailableDelegate  =  null;
+	m_ondatasetchangedDelegate  =  null;
+	m_onrowenterDelegate  =  null;
+	m_onrowexitDelegate  =  null;
+	m_onerrorupdateDelegate  =  null;
+	m_onafterupdateDelegate  =  null;
+	m_onbeforeupdateDelegate  =  null;
+	m_ondragstartDelegate  =  null;
+	m_onfilterchangeDelegate  =  null;
+	m_onselectstartDelegate  =  null;
+	m_onmouseupDelegate  =  null;
+	m_onmousedownDelegate  =  null;
+	m_onmousemoveDelegate  =  null;
+	m_onmouseoverDelegate  =  null;
+	m_onmouseoutDelegate  =  null;
+	m_onkeyupDelegate  =  null;
+	m_onkeydownDelegate  =  null;
+	m_onkeypressDelegate  =  null;
+	m_ondblclickDelegate  =  null;
+	m_onclickDelegate  =  null;
+	m_onhelpDelegate  =  null;
+	}
+	}
+}
