@@ -29,6 +29,7 @@ namespace AxSHDocVw
 
     public class AxWebBrowser : Control, ISupportInitialize
     {
+        private readonly Panel _scroller = new Panel();
         private readonly TextBox _view = new TextBox();
         private Page _page;
         private string _statustext = "";
@@ -36,15 +37,22 @@ namespace AxSHDocVw
         public event DWebBrowserEvents2_NavigateComplete2EventHandler NavigateComplete2;
         public event DWebBrowserEvents2_StatusTextChangeEventHandler StatusTextChange;
 
+        /// <summary>
+        /// The text box is as tall as its text and never scrolls itself; the panel around it does.
+        /// </summary>
         public AxWebBrowser()
         {
+            _scroller.AutoScroll = true;
+            _scroller.Dock = DockStyle.Fill;
+            _scroller.BackColor = SystemColors.Window;
+            _scroller.Resize += (sender, e) => FitView();
             _view.Multiline = true;
             _view.ReadOnly = true;
-            _view.ScrollBars = ScrollBars.Vertical;
-            _view.Dock = DockStyle.Fill;
+            _view.BorderStyle = BorderStyle.None;
             _view.MouseMove += View_MouseMove;
             _view.MouseLeave += (sender, e) => SetStatusText("");
-            Controls.Add(_view);
+            _scroller.Controls.Add(_view);
+            Controls.Add(_scroller);
         }
 
         /// <summary>
@@ -69,10 +77,17 @@ namespace AxSHDocVw
         /// </summary>
         public void Navigate(string url, ref object flags, ref object targetFrameName, ref object postData, ref object headers)
         {
-            _page = new Page(_view);
+            _page = new Page(this);
             _view.Text = "";
+            FitView();
             SetStatusText("");
             NavigateComplete2?.Invoke(this, new DWebBrowserEvents2_NavigateComplete2Event());
+        }
+
+        private void FitView()
+        {
+            _view.Width = _scroller.Width - SystemInformation.VerticalScrollBarWidth;
+            _view.Height = (_view.GetLineFromCharIndex(_view.TextLength) + 1) * _view.Font.Height;
         }
 
         /// <summary>
@@ -107,11 +122,11 @@ namespace AxSHDocVw
         /// </summary>
         private class Page : IHTMLDocument2, IHTMLElement, HTMLBody
         {
-            private readonly TextBox _view;
+            private readonly AxWebBrowser _browser;
 
-            public Page(TextBox view)
+            public Page(AxWebBrowser browser)
             {
-                _view = view;
+                _browser = browser;
             }
 
             public IHTMLElement body
@@ -121,36 +136,24 @@ namespace AxSHDocVw
 
             public void write(params object[] psarray)
             {
-                _view.AppendText(string.Concat(psarray));
-            }
-
-            private int LineHeight
-            {
-                get { return _view.Font.Height; }
+                _browser._view.AppendText(string.Concat(psarray));
+                _browser.FitView();
             }
 
             public int scrollHeight
             {
-                get { return (_view.GetLineFromCharIndex(_view.TextLength) + 1) * LineHeight; }
+                get { return _browser._view.Height; }
             }
 
             public int offsetHeight
             {
-                get { return _view.ClientSize.Height; }
+                get { return _browser._scroller.ClientSize.Height; }
             }
 
             public int scrollTop
             {
-                get { return _view.GetLineFromCharIndex(_view.GetCharIndexFromPosition(Point.Empty)) * LineHeight; }
-                set
-                {
-                    int line = Math.Max(0, value / LineHeight);
-                    _view.Select(_view.TextLength, 0);
-                    _view.ScrollToCaret();
-                    int at = _view.GetFirstCharIndexFromLine(line);
-                    _view.Select(at < 0 ? _view.TextLength : at, 0);
-                    _view.ScrollToCaret();
-                }
+                get { return -_browser._scroller.AutoScrollPosition.Y; }
+                set { _browser._scroller.AutoScrollPosition = new Point(0, value); }
             }
         }
     }

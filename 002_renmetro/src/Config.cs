@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 
 namespace renmetro
@@ -106,10 +107,10 @@ namespace renmetro
 
 		private static string adjustdirname(string dirname)
 		{
-			// Throws on an empty string; it appends a trailing backslash so file names can be
-			// concatenated directly.
-			if (dirname.Substring(dirname.Length-1,1) != "\\")
-				dirname = dirname + "\\";
+			// Throws on an empty string; it appends a trailing directory separator so file names
+			// can be concatenated directly.
+			if (dirname.Substring(dirname.Length-1,1) != Path.DirectorySeparatorChar.ToString())
+				dirname = dirname + Path.DirectorySeparatorChar;
 			return dirname;
 		}
 	}

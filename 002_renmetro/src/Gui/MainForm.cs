@@ -674,6 +674,9 @@ namespace renmetro.Gui
 		{
 			if( e.Button == this.CloseThreadButton){
 				this.CloseThread((ThreadBrowser)this.ThreadTabControl.SelectedTab);
+			}else if(e.Button == this.DownloadButton){
+				// 開いているスレを読み直す(タブのダブルクリックと同じ)
+				((ThreadBrowser)this.ThreadTabControl.SelectedTab).DownloadThread();
 			}else if(e.Button == this.FavoriteButton){
 				//お気に入りの追加
 				ThreadBrowser threadbrowser = (ThreadBrowser)this.ThreadTabControl.SelectedTab;
@@ -810,6 +813,8 @@ namespace renmetro.Gui
 		private void ChangeThread(){
 			// スレ情報の更新をする
 			ThreadBrowser browser = (ThreadBrowser)this.ThreadTabControl.SelectedTab;
+			// A tab with no thread has nothing to show.
+			if( browser.Thread == null) return;
 			
 			this.BoardNameLabel.Text = "[" + browser.Thread.BoardName +"]";
 			this.ThreadNameLabel.Left = BoardNameLabel.Left +BoardNameLabel.Width + 5;
@@ -893,6 +898,8 @@ namespace renmetro.Gui
 				return;
 			}
 
+			// The thread is closed first, so its place is saved and its events let go.
+			tab.CloseThread();
 			ThreadTabControl.TabPages.Remove(tab);
 		}
 
@@ -900,6 +907,11 @@ namespace renmetro.Gui
 		// 板のスレッド受信
 		private void Board_ThreadReceived(object sender, NichThread thread)
 		{
+			// Boards raise this on their download thread; the list is touched on the UI thread.
+			if( this.InvokeRequired){
+				this.Invoke(new AbstractBoard.ThreadReceived(this.Board_ThreadReceived), new object[]{sender, thread});
+				return;
+			}
 			// スレッドの受信
 			if( sender == _selectedboard){
 				ListViewItem item = new ListViewItem();
@@ -938,6 +950,10 @@ namespace renmetro.Gui
 			}
 		}
 		private void Thread_UpdateState(object sender){
+			if( this.InvokeRequired){
+				this.Invoke(new NichThread.UpdateState(this.Thread_UpdateState), new object[]{sender});
+				return;
+			}
 			renmetro.Nich.NichThread thread = (renmetro.Nich.NichThread)sender;
 			ListViewItem item = (ListViewItem)thread.ListItem;
 			// リストビューの更新
@@ -956,7 +972,7 @@ namespace renmetro.Gui
 				// complete, partial, else none (-1). Indices point into ThreadImageList. For
 				// example, 30 of 50 messages gives 5 (PartIcon) and 50 of 50 gives 4
 				// (CompleteIcon).
-				if( thread.DownloadingState != DownloadState.Idling){
+				if( thread.DownloadingState != NichThread.enumDownload.None){
 					imgindex = 2;
 				}else if( thread.IsFavorite){
 					imgindex = 3;

@@ -279,6 +279,13 @@ namespace renmetro.Gui
         /// <param name="message"></param>
         private void Thread_MessageReceived(object sender ,NichThreadMessage message)
         {
+            //スレッドの読み込みから呼ばれるので、UIスレッドで順に処理する
+            if ( this.InvokeRequired )
+            {
+                this.Invoke( new NichThread.MessageReceived( Thread_MessageReceived ) ,new object[] { sender ,message } );
+                return;
+            }
+
             _logloaded = true;
             
             //投稿部分の書き込み
@@ -291,7 +298,7 @@ namespace renmetro.Gui
                 //一番初めの書き込みか、部分表示モードでない場合はグローバルで定義するスレッド表示数内なら、ビューを更新表示
                 if ( message.Index > 1
                     && _viewlimit > 0
-                    && ( _Thread.GotMessageCount - _logloadedcount ) > _viewlimit ) return;
+                    && ( _Thread.GotMessageCount - _logloadedcount ) >= _viewlimit ) return;
                 
                 resbody = Config.ResHtml;
             }
@@ -337,6 +344,15 @@ namespace renmetro.Gui
         /// </summary>
         private void Thread_UpdateState(object sender)
         {
+            if ( this.InvokeRequired )
+            {
+                this.Invoke( new NichThread.UpdateState( Thread_UpdateState ) ,new object[] { sender } );
+                return;
+            }
+
+            //スレッドを閉じた後は何もしない
+            if ( _Thread == null ) return;
+
             switch ( _Thread.DownloadingState )
             {
                 case NichThread.enumDownload.None:

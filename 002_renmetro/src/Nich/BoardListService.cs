@@ -80,8 +80,8 @@ namespace renmetro.Nich
 				// second time.
 				if (favpath == Config.FavoriteIdxPath) continue;
 				Match m;
-				// The board name is taken from the file name without ".fav".
-				m = Regex.Match(favpath, @"\\([^\\]+)\.fav");
+				// The board name is taken from the file name without ".fav", after either separator.
+				m = Regex.Match(favpath, @"[\\/]([^\\/]+)\.fav");
 				string boardname = m.Groups[1].Value;
 				favboard = new OfflineBoard(favpath, boardname);
 				favboard.Category = "マイフォルダ";

@@ -16,6 +16,7 @@ namespace renmetro.Nich
             if ( thread != null ) return thread;
 
             thread = new NichThread( threadpath );
+            _ThreadCache[ threadpath ] = thread;
 
             return thread;
         }
