@@ -49,6 +49,7 @@ namespace AxSHDocVw
             _view.Multiline = true;
             _view.ReadOnly = true;
             _view.BorderStyle = BorderStyle.None;
+            _view.BackColor = SystemColors.Window;
             _view.MouseMove += View_MouseMove;
             _view.MouseLeave += (sender, e) => SetStatusText("");
             _scroller.Controls.Add(_view);

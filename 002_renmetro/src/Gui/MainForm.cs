@@ -700,11 +700,13 @@ namespace renmetro.Gui
 			}else if(e.Button == this.TrashButton){
 				//スレの削除
 				ThreadBrowser threadbrowser = (ThreadBrowser)this.ThreadTabControl.SelectedTab;
-				if( threadbrowser.Thread != null){
-					threadbrowser.Thread.EraseLog();
-				}
-				// The tab is cleared even when it holds no thread.
+				NichThread thread = threadbrowser.Thread;
+				// The tab is cleared even when it holds no thread. Closing saves the thread's state,
+				// so the log and state are erased after it.
 				threadbrowser.CloseThread();
+				if( thread != null){
+					thread.EraseLog();
+				}
 			}
 		}
 		private void BoardListBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -898,7 +900,10 @@ namespace renmetro.Gui
 				return;
 			}
 
-			// The thread is closed first, so its place is saved and its events let go.
+			// The tab beside it is selected first (Mono shows no page after the selected tab is
+			// removed), and the thread is closed, so its place is saved and its events let go.
+			int index = ThreadTabControl.TabPages.IndexOf(tab);
+			ThreadTabControl.SelectedIndex = index == 0 ? 1 : index - 1;
 			tab.CloseThread();
 			ThreadTabControl.TabPages.Remove(tab);
 		}

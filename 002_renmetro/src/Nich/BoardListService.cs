@@ -72,6 +72,8 @@ namespace renmetro.Nich
 			// The favourites board always goes first in the list.
 			this.Boards.Insert(0,favboard);
 			this.FavoriteBoard = favboard;
+			// The favourites are read at once, so adding one or patrolling keeps those already saved.
+			favboard.Download();
 
 			string[] sFavFiles = Directory.GetFiles(Application.StartupPath, "*.fav");
 			foreach (string favpath in sFavFiles)
