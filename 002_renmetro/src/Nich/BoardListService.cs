@@ -64,10 +64,7 @@ namespace renmetro.Nich
 				}
 			}
 
-			string path = Application.StartupPath + Path.DirectorySeparatorChar
-				+ "favorite.fav";
-
-			OfflineBoard favboard = new OfflineBoard(path, "お気に入り");
+			OfflineBoard favboard = new OfflineBoard(Config.FavoriteIdxPath, "お気に入り");
 			favboard.Category = "マイフォルダ";
 			// The favourites board always goes first in the list.
 			this.Boards.Insert(0,favboard);
@@ -75,7 +72,7 @@ namespace renmetro.Nich
 			// The favourites are read at once, so adding one or patrolling keeps those already saved.
 			favboard.Download();
 
-			string[] sFavFiles = Directory.GetFiles(Application.StartupPath, "*.fav");
+			string[] sFavFiles = Directory.GetFiles(Config.AppPath, "*.fav");
 			foreach (string favpath in sFavFiles)
 			{
 				// Compares full path strings; a path that differs only in form would be loaded a

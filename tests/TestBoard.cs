@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using renmetro;
+using renmetro.Nich;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// What the tests share: a loopback board server serving Files (Shift_JIS, 404 for the others), a
+/// 2channel.brd beside the program naming its boards, and the program's services.
+/// </summary>
+static class TestBoard
+{
+    public static readonly Encoding ShiftJis = Encoding.GetEncoding("Shift_JIS");
+    public static readonly Dictionary<string, string> Files = new Dictionary<string, string>();
+    public static readonly string Host = "127.0.0.1:" + FreePort();
+    static readonly HttpListener Listener = new HttpListener();
+
+    /// <summary>
+    /// The program's folder is the test host's here, so its data files are kept in a folder of
+    /// their own.
+    /// </summary>
+    static TestBoard()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "renmetro-tests") + Path.DirectorySeparatorChar;
+        if (Directory.Exists(dir)) Directory.Delete(dir, true);
+        Directory.CreateDirectory(dir);
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Config).TypeHandle);
+        foreach (string[] path in new[] { new[] { "_apppath", "" }, new[] { "_boardlistpath", "2channel.brd" }, new[] { "_favoriteidxpath", "favorite.fav" } })
+            typeof(Config).GetField(path[0], BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, dir + path[1]);
+        File.WriteAllText(Config.BoardListPath, "ニュース\n\t" + Host + "\tnews\tニュース速報\n趣味\n\t" + Host + "\tbook\t書籍\n\t127.0.0.1:" + FreePort() + "\tdead\t止まった板\n", ShiftJis);
+        Listener.Prefixes.Add("http://" + Host + "/");
+        Listener.Start();
+        new Thread(Serve) { IsBackground = true }.Start();
+        Start();
+    }
+
+    /// <summary>
+    /// Loads the services as Global.Main does.
+    /// </summary>
+    public static void Start()
+    {
+        Global.Property = new PropertyService();
+        Global.Resource = new renmetro.Resources.ResourceService();
+        Global.Nich = new NichService();
+        Global.NichBoardList = new BoardListService();
+        WaitFor(() => (bool)Field(Global.NichBoardList.FavoriteBoard, "_loaded"));
+    }
+
+    public static OnlineBoard Board(string name)
+    {
+        return (OnlineBoard)Global.NichBoardList.GetBoardByName(name);
+    }
+
+    /// <summary>
+    /// Serves a .dat of the given messages ("name&lt;&gt;mail&lt;&gt;body") on the news board and
+    /// gives its thread.
+    /// </summary>
+    public static NichThread Thread(string key, params string[] messages)
+    {
+        Dat(key, messages);
+        return Global.Nich.GetThread(Board("ニュース速報").BoardPath + "/" + key);
+    }
+
+    public static void Dat(string key, params string[] messages)
+    {
+        var dat = new StringBuilder();
+        for (int i = 0; i < messages.Length; i++)
+        {
+            string[] m = messages[i].Split(new[] { "<>" }, StringSplitOptions.None);
+            dat.Append(m[0] + "<>" + m[1] + "<>2026/12/14 ID:id" + (i + 1) + "<>" + m[2] + "<>" + (i == 0 ? "スレ" + key : "") + "\n");
+        }
+        lock (Files) Files["/news/dat/" + key + ".dat"] = dat.ToString();
+    }
+
+    public static void WaitFor(Func<bool> done)
+    {
+        for (int i = 0; i < 1000 && !done(); i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(10);
+        }
+        Assert(done());
+    }
+
+    public static object Field(object target, string name)
+    {
+        return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+    }
+
+    public static object Call(object target, string name, params object[] args)
+    {
+        return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+    }
+
+    static void Assert(bool condition)
+    {
+        Xunit.Assert.True(condition, "timed out");
+    }
+
+    static int FreePort()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
+    }
+
+    static void Serve()
+    {
+        while (true)
+        {
+            HttpListenerContext context = Listener.GetContext();
+            string text;
+            lock (Files) Files.TryGetValue(context.Request.Url.AbsolutePath, out text);
+            if (text == null) context.Response.StatusCode = 404;
+            else
+            {
+                byte[] bytes = ShiftJis.GetBytes(text);
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            }
+            context.Response.Close();
+        }
+    }
+}
