@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MSHTML;
@@ -29,7 +30,6 @@ namespace AxSHDocVw
 
     public class AxWebBrowser : Control, ISupportInitialize
     {
-        private readonly Panel _scroller = new Panel();
         private readonly TextBox _view = new TextBox();
         private Page _page;
         private string _statustext = "";
@@ -37,23 +37,16 @@ namespace AxSHDocVw
         public event DWebBrowserEvents2_NavigateComplete2EventHandler NavigateComplete2;
         public event DWebBrowserEvents2_StatusTextChangeEventHandler StatusTextChange;
 
-        /// <summary>
-        /// The text box is as tall as its text and never scrolls itself; the panel around it does.
-        /// </summary>
         public AxWebBrowser()
         {
-            _scroller.AutoScroll = true;
-            _scroller.Dock = DockStyle.Fill;
-            _scroller.BackColor = SystemColors.Window;
-            _scroller.Resize += (sender, e) => FitView();
             _view.Multiline = true;
             _view.ReadOnly = true;
-            _view.BorderStyle = BorderStyle.None;
             _view.BackColor = SystemColors.Window;
+            _view.ScrollBars = ScrollBars.Vertical;
+            _view.Dock = DockStyle.Fill;
             _view.MouseMove += View_MouseMove;
             _view.MouseLeave += (sender, e) => SetStatusText("");
-            _scroller.Controls.Add(_view);
-            Controls.Add(_scroller);
+            Controls.Add(_view);
         }
 
         /// <summary>
@@ -62,6 +55,15 @@ namespace AxSHDocVw
         public object Document
         {
             get { return _page; }
+        }
+
+        /// <summary>
+        /// The text box's own scroll bar (Mono's TextBoxBase keeps it in the field vscroll): its value
+        /// is the scroll position in pixels, which the public members of TextBox don't tell.
+        /// </summary>
+        private ScrollBar VScroll
+        {
+            get { return (ScrollBar)typeof(TextBoxBase).GetField("vscroll", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_view); }
         }
 
         public void BeginInit()
@@ -80,24 +82,18 @@ namespace AxSHDocVw
         {
             _page = new Page(this);
             _view.Text = "";
-            FitView();
             SetStatusText("");
             NavigateComplete2?.Invoke(this, new DWebBrowserEvents2_NavigateComplete2Event());
-        }
-
-        private void FitView()
-        {
-            _view.Width = _scroller.Width - SystemInformation.VerticalScrollBarWidth;
-            _view.Height = (_view.GetLineFromCharIndex(_view.TextLength) + 1) * _view.Font.Height;
         }
 
         /// <summary>
         /// Reports the address of the link under the mouse as the real control does for a page
         /// written into about:blank: a mailto: address as it is, a relative one after "about:blank".
+        /// Mono's text box finds the character at a point of the unscrolled text.
         /// </summary>
         private void View_MouseMove(object sender, MouseEventArgs e)
         {
-            int at = _view.GetCharIndexFromPosition(e.Location);
+            int at = _view.GetCharIndexFromPosition(new Point(e.X, e.Y + VScroll.Value));
             string text = "";
             foreach (Match m in Regex.Matches(_view.Text, "<a\\s[^>]*href=\"([^\"]*)\"[^>]*>.*?</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
@@ -138,23 +134,26 @@ namespace AxSHDocVw
             public void write(params object[] psarray)
             {
                 _browser._view.AppendText(string.Concat(psarray));
-                _browser.FitView();
             }
 
             public int scrollHeight
             {
-                get { return _browser._view.Height; }
+                get { return (_browser._view.GetLineFromCharIndex(_browser._view.TextLength) + 1) * _browser._view.Font.Height; }
             }
 
             public int offsetHeight
             {
-                get { return _browser._scroller.ClientSize.Height; }
+                get { return _browser._view.ClientSize.Height; }
             }
 
             public int scrollTop
             {
-                get { return -_browser._scroller.AutoScrollPosition.Y; }
-                set { _browser._scroller.AutoScrollPosition = new Point(0, value); }
+                get { return _browser.VScroll.Value; }
+                set
+                {
+                    ScrollBar scroll = _browser.VScroll;
+                    scroll.Value = Math.Max(scroll.Minimum, Math.Min(value, scroll.Maximum - scroll.LargeChange + 1));
+                }
             }
         }
     }

@@ -7,7 +7,9 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using System.Linq;
 using renmetro;
+using renmetro.Gui;
 using renmetro.Nich;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -54,6 +56,22 @@ static class TestBoard
         WaitFor(() => (bool)Field(Global.NichBoardList.FavoriteBoard, "_loaded"));
     }
 
+    /// <summary>
+    /// The program's folder (Config.AppPath), once the tests have set it.
+    /// </summary>
+    public static string Folder
+    {
+        get { return Config.AppPath; }
+    }
+
+    /// <summary>
+    /// What the tab's HTML view shows.
+    /// </summary>
+    public static string Page(ThreadBrowser tab)
+    {
+        return tab.Controls[0].Controls[0].Text;
+    }
+
     public static OnlineBoard Board(string name)
     {
         return (OnlineBoard)Global.NichBoardList.GetBoardByName(name);
@@ -78,6 +96,15 @@ static class TestBoard
             dat.Append(m[0] + "<>" + m[1] + "<>2026/12/14 ID:id" + (i + 1) + "<>" + m[2] + "<>" + (i == 0 ? "スレ" + key : "") + "\n");
         }
         lock (Files) Files["/news/dat/" + key + ".dat"] = dat.ToString();
+    }
+
+    /// <summary>
+    /// Waits, handling the window's messages, until the thread's read has ended.
+    /// </summary>
+    public static void WaitRead(NichThread thread)
+    {
+        WaitFor(() => !((System.Threading.Thread)Field(thread, "_ReadThread")).IsAlive);
+        Application.DoEvents();
     }
 
     public static void WaitFor(Func<bool> done)
@@ -129,5 +156,63 @@ static class TestBoard
             }
             context.Response.Close();
         }
+    }
+}
+
+/// <summary>
+/// The main window as the program opens it, and the user's actions on it.
+/// </summary>
+sealed class Window : IDisposable
+{
+    public readonly MainForm Form = new MainForm();
+
+    public Window()
+    {
+        Form.Show();
+        Application.DoEvents();
+    }
+
+    public T Get<T>(string field)
+    {
+        return (T)TestBoard.Field(Form, field);
+    }
+
+    public ListBox Boards { get { return Get<ListBox>("BoardListBox"); } }
+    public ListView Threads { get { return Get<ListView>("ThreadListView"); } }
+    public TabControl Tabs { get { return Get<TabControl>("ThreadTabControl"); } }
+    public ThreadBrowser Tab { get { return (ThreadBrowser)Tabs.SelectedTab; } }
+
+    public void OpenBoard(string name, int threads)
+    {
+        Boards.SelectedIndex = Boards.Items.IndexOf(name);
+        TestBoard.WaitFor(() => Threads.Items.Count == threads);
+    }
+
+    public ListViewItem Row(NichThread thread)
+    {
+        return Threads.Items.Cast<ListViewItem>().Single(item => item.Tag == thread);
+    }
+
+    /// <summary>
+    /// Releases the right button on the thread's row, or picks "新しいタブで開く" on it.
+    /// </summary>
+    public void Open(NichThread thread, bool newtab = false)
+    {
+        Row(thread).Selected = true;
+        if (newtab) TestBoard.Call(Form, "OpenThreadNewTabMenu_Click", null, EventArgs.Empty);
+        else TestBoard.Call(Form, "ThreadListView_MouseUp", Threads, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+        TestBoard.WaitRead(thread);
+    }
+
+    public void Click(string button)
+    {
+        string toolbar = button == "PatrolButton" || button == "SearchButton" ? "MainToolBar" : "TopicToolBar";
+        TestBoard.Call(Form, toolbar + "_ButtonClick", Get<ToolBar>(toolbar), new ToolBarButtonClickEventArgs(Get<ToolBarButton>(button)));
+    }
+
+    public void Dispose()
+    {
+        Form.Close();
+        Form.Dispose();
     }
 }

@@ -63,6 +63,7 @@ namespace renmetro.Nich
 					this.Boards.Add(board);
 				}
 			}
+			sr.Close();
 
 			OfflineBoard favboard = new OfflineBoard(Config.FavoriteIdxPath, "お気に入り");
 			favboard.Category = "マイフォルダ";
