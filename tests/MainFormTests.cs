@@ -9,6 +9,14 @@ using Xunit;
 
 public class MainFormTests
 {
+    /// <summary>
+    /// Each test starts with the services new, as the program does.
+    /// </summary>
+    public MainFormTests()
+    {
+        TestBoard.Start();
+    }
+
     static Window OpenNews(params NichThread[] threads)
     {
         TestBoard.Files["/news/subject.txt"] = string.Concat(threads.Select(t => t.ThreadPath.Split('/').Last()).Select(key => key + ".dat<>スレ" + key + " (1)\n"));
@@ -20,7 +28,6 @@ public class MainFormTests
     [Fact]
     public void NewTabIsMadeOnceTheFirstHoldsAThreadAndNotForAnOpenThread()
     {
-        TestBoard.Start();
         NichThread first = TestBoard.Thread("621", "a<><>1"), second = TestBoard.Thread("622", "b<><>2");
         using (Window window = OpenNews(first, second))
         {
@@ -38,7 +45,6 @@ public class MainFormTests
     [Fact]
     public void SwitchingTabsShowsTheSelectedThreadAndClearsTheNewMarkOfTheOneLeft()
     {
-        TestBoard.Start();
         NichThread first = TestBoard.Thread("631", "a<><>1"), second = TestBoard.Thread("632", "b<><>2");
         first.IsFavorite = true;
         using (Window window = OpenNews(first, second))
@@ -87,7 +93,6 @@ public class MainFormTests
     [Fact]
     public void TrashButtonErasesTheLogAndSavedStateAndClearsTheTab()
     {
-        TestBoard.Start();
         NichThread first = TestBoard.Thread("651", "a<><>1"), second = TestBoard.Thread("652", "b<><>2");
         using (Window window = OpenNews(first, second))
         {
@@ -106,7 +111,6 @@ public class MainFormTests
     [Fact]
     public void CloseButtonClosesTheSelectedTabAndEmptiesTheLast()
     {
-        TestBoard.Start();
         NichThread first = TestBoard.Thread("661", "a<><>1"), second = TestBoard.Thread("662", "b<><>2");
         using (Window window = OpenNews(first, second))
         {
@@ -128,7 +132,6 @@ public class MainFormTests
     [Fact]
     public void DownloadButtonReadsTheOpenThreadAgain()
     {
-        TestBoard.Start();
         NichThread thread = TestBoard.Thread("691", "a<><>1");
         using (Window window = OpenNews(thread))
         {
@@ -146,7 +149,6 @@ public class MainFormTests
     [Fact]
     public void PatrolReadsEveryFavouriteAgainAfterARestart()
     {
-        TestBoard.Start();
         NichThread thread = TestBoard.Thread("671", "a<><>1");
         using (Window window = OpenNews(thread))
         {
@@ -187,7 +189,6 @@ public class MainFormTests
     [Fact]
     public void SearchNarrowsTheThreadListOrSelectsTheFirstMatchingBoard()
     {
-        TestBoard.Start();
         TestBoard.Files["/news/subject.txt"] = "681.dat<>今日の天気 (1)\n682.dat<>新しい駅 (1)\n683.dat<>明日の天気 (1)\n";
         TestBoard.Files["/book/subject.txt"] = "684.dat<>本 (1)\n";
         using (var window = new Window())

@@ -7,6 +7,14 @@ using Xunit;
 
 public class NichThreadTests
 {
+    /// <summary>
+    /// Each test starts with the services new, as the program does.
+    /// </summary>
+    public NichThreadTests()
+    {
+        TestBoard.Start();
+    }
+
     static List<NichThreadMessage> Listen(NichThread thread)
     {
         var messages = new List<NichThreadMessage>();

@@ -9,10 +9,17 @@ using Xunit;
 
 public class ProgramTests
 {
+    /// <summary>
+    /// Each test starts with the services new, as the program does.
+    /// </summary>
+    public ProgramTests()
+    {
+        TestBoard.Start();
+    }
+
     [Fact]
     public void StartWithoutLogoOpensTheMainWindowWithTheBoardList()
     {
-        TestBoard.Start();
         string[] rows = null;
         EventHandler idle = null;
         idle = (sender, e) =>
@@ -47,7 +54,6 @@ public class ProgramTests
     [Fact]
     public void OnlineBoardListsItsThreadsAndTheirStateAndACategoryClearsIt()
     {
-        TestBoard.Start();
         TestBoard.Dat("611", "a<><>1", "b<><>2");
         TestBoard.Dat("612", "a<><>1");
         TestBoard.Dat("614", "a<><>1");

@@ -10,6 +10,14 @@ using Xunit;
 
 public class ThreadBrowserTests
 {
+    /// <summary>
+    /// Each test starts with the services new, as the program does.
+    /// </summary>
+    public ThreadBrowserTests()
+    {
+        TestBoard.Start();
+    }
+
     static NichThread Long(string key, int messages)
     {
         return TestBoard.Thread(key, Enumerable.Range(1, messages).Select(n => "名無し<><>" + n + "番目").ToArray());
@@ -35,7 +43,6 @@ public class ThreadBrowserTests
     [Fact]
     public void ReleasingTheRightButtonOnARowReadsTheThreadIntoTheTab()
     {
-        TestBoard.Start();
         NichThread thread = TestBoard.Thread("701", "名無し<><>本文<br>二行", "駅好き<>eki@example.jp<>二つ目");
         TestBoard.Files["/news/subject.txt"] = "701.dat<>読むスレ (2)\n";
         using (var window = new Window())
@@ -55,7 +62,6 @@ public class ThreadBrowserTests
     [Fact]
     public void ViewLimitShowsTheFirstAndTheLastMessagesFromTheLog()
     {
-        TestBoard.Start();
         NichThread thread = Long("702", 8);
         using (var window = new Window())
         {
@@ -71,7 +77,6 @@ public class ThreadBrowserTests
     [Fact]
     public void LeavingAThreadSavesItsPlaceAndReadingItAgainGoesBackThere()
     {
-        TestBoard.Start();
         NichThread thread = Long("703", 25);
         using (var window = new Window())
         {
@@ -93,7 +98,6 @@ public class ThreadBrowserTests
     [Fact]
     public void PointingAtALinkShowsItsHint()
     {
-        TestBoard.Start();
         NichThread thread = TestBoard.Thread("704", "名無し<><>一つ目", "駅好き<>eki@example.jp<>二つ目<br><a href=\"../test/read.cgi/news/704/1\">&gt;&gt;1</a>");
         using (var window = new Window())
         {
