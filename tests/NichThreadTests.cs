@@ -38,6 +38,25 @@ public class NichThreadTests
     }
 
     [Fact]
+    public void BoardDownloadsLetTheirConnectionGo()
+    {
+        // A client keeps two connections to a server: lists left open would hold them.
+        TestBoard.Files["/book/subject.txt"] = "100.dat<>一つ目 (2)\n";
+        for (int i = 0; i < 3; i++)
+        {
+            int received = 0;
+            OnlineBoard board = TestBoard.Board("書籍");
+            board.OnThreadReceived += (sender, thread) => received++;
+            board.Download();
+            TestBoard.WaitFor(() => received == 1);
+        }
+        NichThread read = TestBoard.Thread("505", "a<><>1");
+        read.Read();
+        TestBoard.WaitRead(read);
+        Assert.Equal(1, read.GotMessageCount);
+    }
+
+    [Fact]
     public void FirstReadSendsEveryMessageAsNew()
     {
         NichThread thread = TestBoard.Thread("501", "名無し<><>一行目<br>二行目", "駅好き<>eki@example.jp<>二つ目");

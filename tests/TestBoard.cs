@@ -15,15 +15,15 @@ using renmetro.Nich;
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// What the tests share: a loopback board server serving Files (Shift_JIS, 404 for the others), a
-/// 2channel.brd beside the program naming its boards, and the program's services.
+/// What the tests share: a loopback board server serving Files over HTTP/1.0 as the stand-in does
+/// (Shift_JIS, 404 for the others), a 2channel.brd beside the program naming its boards, and the
+/// program's services.
 /// </summary>
 static class TestBoard
 {
     public static readonly Encoding ShiftJis = Encoding.GetEncoding("Shift_JIS");
     public static readonly Dictionary<string, string> Files = new Dictionary<string, string>();
-    public static readonly string Host = "127.0.0.1:" + FreePort();
-    static readonly HttpListener Listener = new HttpListener();
+    static readonly TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
 
     /// <summary>
     /// The program's folder is the test host's here, so its data files are kept in a folder of
@@ -37,9 +37,8 @@ static class TestBoard
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Config).TypeHandle);
         foreach (string[] path in new[] { new[] { "_apppath", "" }, new[] { "_boardlistpath", "2channel.brd" }, new[] { "_favoriteidxpath", "favorite.fav" } })
             typeof(Config).GetField(path[0], BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, dir + path[1]);
-        File.WriteAllText(Config.BoardListPath, "ニュース\n\t" + Host + "\tnews\tニュース速報\n趣味\n\t" + Host + "\tbook\t書籍\n\t127.0.0.1:" + FreePort() + "\tdead\t止まった板\n", ShiftJis);
-        Listener.Prefixes.Add("http://" + Host + "/");
         Listener.Start();
+        File.WriteAllText(Config.BoardListPath, "ニュース\n\t" + Host + "\tnews\tニュース速報\n趣味\n\t" + Host + "\tbook\t書籍\n\t127.0.0.1:" + FreePort() + "\tdead\t止まった板\n", ShiftJis);
         new Thread(Serve) { IsBackground = true }.Start();
         Start();
     }
@@ -54,6 +53,11 @@ static class TestBoard
         Global.Nich = new NichService();
         Global.NichBoardList = new BoardListService();
         WaitFor(() => (bool)Field(Global.NichBoardList.FavoriteBoard, "_loaded"));
+    }
+
+    public static string Host
+    {
+        get { return "127.0.0.1:" + ((IPEndPoint)Listener.LocalEndpoint).Port; }
     }
 
     /// <summary>
@@ -145,16 +149,16 @@ static class TestBoard
     {
         while (true)
         {
-            HttpListenerContext context = Listener.GetContext();
-            string text;
-            lock (Files) Files.TryGetValue(context.Request.Url.AbsolutePath, out text);
-            if (text == null) context.Response.StatusCode = 404;
-            else
+            using (TcpClient client = Listener.AcceptTcpClient())
             {
-                byte[] bytes = ShiftJis.GetBytes(text);
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                var request = new StreamReader(client.GetStream());
+                string path = request.ReadLine().Split(' ')[1], text;
+                while (!string.IsNullOrEmpty(request.ReadLine())) { }
+                lock (Files) Files.TryGetValue(path, out text);
+                byte[] body = text == null ? new byte[0] : ShiftJis.GetBytes(text);
+                byte[] response = Encoding.ASCII.GetBytes((text == null ? "HTTP/1.0 404 Not Found" : "HTTP/1.0 200 OK") + "\r\nContent-Length: " + body.Length + "\r\n\r\n").Concat(body).ToArray();
+                client.GetStream().Write(response, 0, response.Length);
             }
-            context.Response.Close();
         }
     }
 }

@@ -95,6 +95,7 @@ namespace renmetro.Nich
 				thr.MessageCount = Convert.ToInt32(m.Groups[3].Value);
 				this.RaiseThreadReceived(thr);
 			}
+			sr.Close();
 		}
 
 		public OnlineBoard() : base()
