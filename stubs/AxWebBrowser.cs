@@ -43,10 +43,19 @@ namespace AxSHDocVw
             _view.ReadOnly = true;
             _view.BackColor = SystemColors.Window;
             _view.ScrollBars = ScrollBars.Vertical;
-            _view.Dock = DockStyle.Fill;
             _view.MouseMove += View_MouseMove;
             _view.MouseLeave += (sender, e) => SetStatusText("");
             Controls.Add(_view);
+        }
+
+        /// <summary>
+        /// The view fills the control. It is sized here, not docked: Mono's text box takes back the
+        /// height last set on it when its window is made, which a dock doesn't set.
+        /// </summary>
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            _view.Size = ClientSize;
         }
 
         /// <summary>
