@@ -155,13 +155,17 @@ namespace AxSHDocVw
                 get { return _browser._view.ClientSize.Height; }
             }
 
+            /// <summary>
+            /// Set no further than the page's end, as the control does: Mono's scroll bar, unused while
+            /// the page fits, would go further.
+            /// </summary>
             public int scrollTop
             {
                 get { return _browser.VScroll.Value; }
                 set
                 {
                     ScrollBar scroll = _browser.VScroll;
-                    scroll.Value = Math.Max(scroll.Minimum, Math.Min(value, scroll.Maximum - scroll.LargeChange + 1));
+                    scroll.Value = Math.Max(scroll.Minimum, Math.Min(value, Math.Min(scrollHeight - offsetHeight, scroll.Maximum - scroll.LargeChange + 1)));
                 }
             }
         }
