@@ -25,13 +25,13 @@ public class NichThreadTests
     [Fact]
     public void BoardDownloadRaisesEachThreadOfSubjectTxt()
     {
-        TestBoard.Files["/book/subject.txt"] = "100.dat<>一つ目 (2)\nbroken line\n200.dat<>二つ目 (かっこ) (15)\n";
+        TestBoard.Files["/book/subject.txt"] = "100.dat<>一つ目 (2)\nbroken line\n150.dat<>数えない (多数)\n200.dat<>二つ目 (かっこ) (15)\n";
         OnlineBoard board = TestBoard.Board("書籍");
         var threads = new List<NichThread>();
         board.OnThreadReceived += (sender, thread) => { lock (threads) threads.Add(thread); };
         board.Download();
         TestBoard.WaitFor(() => threads.Count == 2);
-        Assert.Equal(new[] { 1, 3 }, threads.Select(t => t.Index));
+        Assert.Equal(new[] { 1, 4 }, threads.Select(t => t.Index));
         Assert.Equal(new[] { "一つ目", "二つ目 (かっこ)" }, threads.Select(t => t.Title));
         Assert.Equal(new[] { 2, 15 }, threads.Select(t => t.MessageCount));
         Assert.Same(threads[1], Global.Nich.GetThread(board.BoardPath + "/200"));

@@ -112,6 +112,8 @@ public class ThreadBrowserTests
             Assert.Equal("2 名前：駅好き 投稿日：2026/12/14 ID:id2\r\n二つ目\r\n&gt;&gt;1", hint.Controls[0].Text);
             Point("");
             Assert.False(hint.Visible);
+            Point("about:blank../test/read.cgi/news/704/3");
+            Assert.False(hint.Visible);
             Point("mailto:eki@example.jp");
             Point("http://example.com/");
             Assert.False(hint.Visible);

@@ -735,7 +735,7 @@ namespace renmetro.Gui
 			// タブコントロールのページを描画する
 			ThreadBrowser page =(ThreadBrowser)this.ThreadTabControl.TabPages[e.Index];
 			Rectangle oRect = new Rectangle(e.Bounds.X + 5, e.Bounds.Y+5 , e.Bounds.Width-1,e.Bounds.Height-1);
-			e.Graphics.FillRectangle(new SolidBrush(SystemColors.Control), oRect); 
+			e.Graphics.FillRectangle(SystemBrushes.Control, oRect); 
 
 			// This guards against a tab whose ImageIndex is -1 or out of range; such a tab is
 			// drawn as text only.
@@ -761,6 +761,8 @@ namespace renmetro.Gui
 			oStringFormat.FormatFlags = StringFormatFlags.NoWrap;
 
 			e.Graphics.DrawString(page.Text, e.Font, ACol, oRect, oStringFormat);
+			ACol.Dispose();
+			oStringFormat.Dispose();
 			
 		}
 		private void ThreadTabControl_DoubleClick(object sender, System.EventArgs e)
@@ -906,6 +908,7 @@ namespace renmetro.Gui
 			ThreadTabControl.SelectedIndex = index == 0 ? 1 : index - 1;
 			tab.CloseThread();
 			ThreadTabControl.TabPages.Remove(tab);
+			tab.Dispose();
 		}
 
 		#region デリゲート

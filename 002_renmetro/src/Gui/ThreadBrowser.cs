@@ -320,16 +320,16 @@ namespace renmetro.Gui
             {
                 postname = message.PostName;
             }
-            resbody = Regex.Replace( resbody ,"&MAILNAME" ,postname );
+            resbody = resbody.Replace( "&MAILNAME" ,postname );
 
             //@NUM
-            resbody = Regex.Replace( resbody ,"&NUMBER" ,message.Index.ToString() );
+            resbody = resbody.Replace( "&NUMBER" ,message.Index.ToString() );
 
             //@DATE
-            resbody = Regex.Replace( resbody ,"&DATE" ,message.RestStr );
+            resbody = resbody.Replace( "&DATE" ,message.RestStr );
 
             //@MESSAGE
-            resbody = Regex.Replace( resbody ,"&MESSAGE" ,message.Body );
+            resbody = resbody.Replace( "&MESSAGE" ,message.Body );
 
             //ブラウザに表示
             string outputbody;
@@ -439,11 +439,11 @@ namespace renmetro.Gui
             {
                 //重複処理を防ぐ為
                 Match m = Regex.Match( e.text ,"[^/]/([0-9]+)$" );
+                int resnum;
                 
-                if ( m.Success )
+                //まだ受信していないレスならヒントは出さない
+                if ( m.Success && int.TryParse( m.Groups[1].Value ,out resnum ) && resnum >= 1 && resnum <= _Thread.MessageList.Count )
                 {
-                    int resnum = System.Convert.ToInt32( m.Groups[1].Value );
-
                     NichThreadMessage message = (NichThreadMessage)_Thread.MessageList[ resnum - 1 ];
 
                     string viewmessage = message.Index.ToString() + " 名前：" + message.PostName + " 投稿日：" + message.RestStr + "\r\n" + message.GetPureBody();

@@ -127,13 +127,24 @@ namespace renmetro.Nich
 
 		private void BoardUpdate()
 		{
-			// recieve data
-			HttpWebRequest req = (HttpWebRequest)WebRequest.Create(Config.BoardUrl);
-			HttpWebResponse res = (HttpWebResponse)req.GetResponse();
-			Stream st = res.GetResponseStream();
-			StreamReader sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS"));
-			System.Windows.Forms.MessageBox.Show(sr.ReadToEnd());
-
+			StreamReader sr = null;
+			try
+			{
+				// recieve data
+				HttpWebRequest req = (HttpWebRequest)WebRequest.Create(Config.BoardUrl);
+				HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+				Stream st = res.GetResponseStream();
+				sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS"));
+				System.Windows.Forms.MessageBox.Show(sr.ReadToEnd());
+			}
+			catch (Exception e)
+			{
+				System.Windows.Forms.MessageBox.Show(e.Message);
+			}
+			finally
+			{
+				if (sr != null) sr.Close();
+			}
 		}
 
 	}

@@ -39,7 +39,7 @@ namespace renmetro.Nich
         {
             //お気に入りのスレッドを巡回する
             OfflineBoard board = (OfflineBoard)Global.NichBoardList.GetBoardByPath( "offline/お気に入り" );
-            foreach( NichThread thread in board.ThreadList )
+            foreach( NichThread thread in board.ThreadList.ToArray() )
             {
                 thread.Read();
                 thread.Join();

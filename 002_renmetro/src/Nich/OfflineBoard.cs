@@ -1,5 +1,6 @@
 using System.Collections;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Text;
 
@@ -59,6 +60,8 @@ namespace renmetro.Nich
 			fs.Close();		
 		}
 
+		// Two downloads at once would both read the index file, so one waits for the other.
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		private void ThreadListDownload()
 		{
 			if (!this._loaded)
@@ -81,7 +84,7 @@ namespace renmetro.Nich
 
 			// Runs on every Download, so each later call raises the same threads again without
 			// rereading the file.
-			foreach (NichThread thr in this.ThreadList)
+			foreach (NichThread thr in this.ThreadList.ToArray())
 			{
 				this.RaiseThreadReceived(thr);
 			}

@@ -65,37 +65,49 @@ namespace renmetro.Nich
 		/// </summary>
 		private void ThreadListDownload()
 		{
-			// recieve data
-			HttpWebRequest req = (HttpWebRequest)WebRequest.Create(SubjectTxtUrl);
-			HttpWebResponse res = (HttpWebResponse)req.GetResponse();
-			Stream st = res.GetResponseStream();
-			StreamReader sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS"));
-
-			string sLine;
-
-			int idx = 0;
-
-			while((sLine = sr.ReadLine()) != null)
+			StreamReader sr = null;
+			try
 			{
-				// Counts every line, including ones that fail to match, so Index is the line's
-				// position in subject.txt.
-				idx ++;
-				Match m;
-				// Expects "key.dat<>title (count)"; the greedy title group makes the last
-				// parenthesised part the count.
-				m = Regex.Match(sLine, @"^(.+)\.dat<>(.*) \((.*)\)$");
-				if (!m.Success)
-					continue;
-				string thrpath = this.BoardPath+"/"+m.Groups[1].Value;
-				NichThread thr = Global.Nich.GetThread(thrpath);
-				thr.Index = idx;
-				thr.Title = m.Groups[2].Value;
-				// Throws if the count inside the parentheses is not an integer, which ends the
-				// whole download.
-				thr.MessageCount = Convert.ToInt32(m.Groups[3].Value);
-				this.RaiseThreadReceived(thr);
+				// recieve data
+				HttpWebRequest req = (HttpWebRequest)WebRequest.Create(SubjectTxtUrl);
+				HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+				Stream st = res.GetResponseStream();
+				sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS"));
+
+				string sLine;
+
+				int idx = 0;
+
+				while((sLine = sr.ReadLine()) != null)
+				{
+					// Counts every line, including ones that fail to match, so Index is the line's
+					// position in subject.txt.
+					idx ++;
+					Match m;
+					// Expects "key.dat<>title (count)"; the greedy title group makes the last
+					// parenthesised part the count.
+					m = Regex.Match(sLine, @"^(.+)\.dat<>(.*) \((.*)\)$");
+					int count;
+					// A line whose count is not an integer is skipped like one that fails to match.
+					if (!m.Success || !int.TryParse(m.Groups[3].Value, out count))
+						continue;
+					string thrpath = this.BoardPath+"/"+m.Groups[1].Value;
+					NichThread thr = Global.Nich.GetThread(thrpath);
+					thr.Index = idx;
+					thr.Title = m.Groups[2].Value;
+					thr.MessageCount = count;
+					this.RaiseThreadReceived(thr);
+				}
 			}
-			sr.Close();
+			catch (Exception e)
+			{
+				// 板に繋がらない時は知らせる
+				System.Windows.Forms.MessageBox.Show(e.Message);
+			}
+			finally
+			{
+				if (sr != null) sr.Close();
+			}
 		}
 
 		public OnlineBoard() : base()
