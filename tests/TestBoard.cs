@@ -198,13 +198,14 @@ sealed class Window : IDisposable
     }
 
     /// <summary>
-    /// Releases the right button on the thread's row, or picks "新しいタブで開く" on it.
+    /// Releases the left button on the thread's row, or right-clicks it and picks "新しいタブで開く";
+    /// the right button's release comes before the menu, as on Windows.
     /// </summary>
     public void Open(NichThread thread, bool newtab = false)
     {
         Row(thread).Selected = true;
+        TestBoard.Call(Form, "ThreadListView_MouseUp", Threads, new MouseEventArgs(newtab ? MouseButtons.Right : MouseButtons.Left, 1, 0, 0, 0));
         if (newtab) TestBoard.Call(Form, "OpenThreadNewTabMenu_Click", null, EventArgs.Empty);
-        else TestBoard.Call(Form, "ThreadListView_MouseUp", Threads, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
         TestBoard.WaitRead(thread);
     }
 

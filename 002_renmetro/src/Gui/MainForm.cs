@@ -721,12 +721,12 @@ namespace renmetro.Gui
 		}
 		private void ThreadListView_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if( e.Button == MouseButtons.Right){
+			if( e.Button == MouseButtons.Left){
 				if( this.ThreadListView.SelectedItems.Count > 0){
 					// スレッドを開く
 					ListViewItem item = this.ThreadListView.SelectedItems[0];
-					// Releasing the right button opens the selected thread in the current tab
-					// (newtab false).
+					// Releasing the left button opens the selected thread in the current tab
+					// (newtab false); the right button is left to the context menu.
 					this.OpenThread((NichThread)item.Tag,false);
 				}
 			}
