@@ -7,75 +7,75 @@ namespace MSHTML {
         /// Void handlers are called only when a delegate is set; with none registered the event is
         /// dropped and nothing reaches the caller.
         /// </summary>
-        public void onreadystatechange(IHTMLEventObj a) { if (m_onreadystatechangeDelegate != null) { m_onreadystatechangeDelegate(a); } }
-        public void oncellchange(IHTMLEventObj a) { if (m_oncellchangeDelegate != null) { m_oncellchangeDelegate(a); } }
-        public void onrowsinserted(IHTMLEventObj a) { if (m_onrowsinsertedDelegate != null) { m_onrowsinsertedDelegate(a); } }
-        public void onrowsdelete(IHTMLEventObj a) { if (m_onrowsdeleteDelegate != null) { m_onrowsdeleteDelegate(a); } }
+        public void onreadystatechange(IHTMLEventObj pEvtObj) { if (m_onreadystatechangeDelegate != null) { m_onreadystatechangeDelegate(pEvtObj); } }
+        public void oncellchange(IHTMLEventObj pEvtObj) { if (m_oncellchangeDelegate != null) { m_oncellchangeDelegate(pEvtObj); } }
+        public void onrowsinserted(IHTMLEventObj pEvtObj) { if (m_onrowsinsertedDelegate != null) { m_onrowsinsertedDelegate(pEvtObj); } }
+        public void onrowsdelete(IHTMLEventObj pEvtObj) { if (m_onrowsdeleteDelegate != null) { m_onrowsdeleteDelegate(pEvtObj); } }
         /// <summary>
         /// A null delegate makes this return false, and the &amp;&amp; skips the call, so the event
         /// object is never touched when nothing is registered.
         /// </summary>
-        public bool oncontextmenu(IHTMLEventObj a) { return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a); }
+        public bool oncontextmenu(IHTMLEventObj pEvtObj) { return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(pEvtObj); }
         /// <summary>
         /// Each clipboard event and its "before" event has its own delegate, so setting one never
         /// covers the other.
         /// </summary>
-        public bool onpaste(IHTMLEventObj a) { return m_onpasteDelegate != null && m_onpasteDelegate(a); }
-        public bool onbeforepaste(IHTMLEventObj a) { return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a); }
-        public bool oncopy(IHTMLEventObj a) { return m_oncopyDelegate != null && m_oncopyDelegate(a); }
-        public bool onbeforecopy(IHTMLEventObj a) { return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a); }
-        public bool oncut(IHTMLEventObj a) { return m_oncutDelegate != null && m_oncutDelegate(a); }
-        public bool onbeforecut(IHTMLEventObj a) { return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a); }
-        public bool ondrop(IHTMLEventObj a) { return m_ondropDelegate != null && m_ondropDelegate(a); }
-        public void ondragleave(IHTMLEventObj a) { if (m_ondragleaveDelegate != null) { m_ondragleaveDelegate(a); } }
-        public bool ondragover(IHTMLEventObj a) { return m_ondragoverDelegate != null && m_ondragoverDelegate(a); }
-        public bool ondragenter(IHTMLEventObj a) { return m_ondragenterDelegate != null && m_ondragenterDelegate(a); }
-        public void ondragend(IHTMLEventObj a) { if (m_ondragendDelegate != null) { m_ondragendDelegate(a); } }
-        public bool ondrag(IHTMLEventObj a) { return m_ondragDelegate != null && m_ondragDelegate(a); }
-        public void onresize(IHTMLEventObj a) { if (m_onresizeDelegate != null) { m_onresizeDelegate(a); } }
-        public void onblur(IHTMLEventObj a) { if (m_onblurDelegate != null) { m_onblurDelegate(a); } }
-        public void onfocus(IHTMLEventObj a) { if (m_onfocusDelegate != null) { m_onfocusDelegate(a); } }
-        public void onscroll(IHTMLEventObj a) { if (m_onscrollDelegate != null) { m_onscrollDelegate(a); } }
-        public void onpropertychange(IHTMLEventObj a) { if (m_onpropertychangeDelegate != null) { m_onpropertychangeDelegate(a); } }
-        public void onlosecapture(IHTMLEventObj a) { if (m_onlosecaptureDelegate != null) { m_onlosecaptureDelegate(a); } }
-        public void ondatasetcomplete(IHTMLEventObj a) { if (m_ondatasetcompleteDelegate != null) { m_ondatasetcompleteDelegate(a); } }
-        public void ondataavailable(IHTMLEventObj a) { if (m_ondataavailableDelegate != null) { m_ondataavailableDelegate(a); } }
-        public void ondatasetchanged(IHTMLEventObj a) { if (m_ondatasetchangedDelegate != null) { m_ondatasetchangedDelegate(a); } }
-        public void onrowenter(IHTMLEventObj a) { if (m_onrowenterDelegate != null) { m_onrowenterDelegate(a); } }
+        public bool onpaste(IHTMLEventObj pEvtObj) { return m_onpasteDelegate != null && m_onpasteDelegate(pEvtObj); }
+        public bool onbeforepaste(IHTMLEventObj pEvtObj) { return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(pEvtObj); }
+        public bool oncopy(IHTMLEventObj pEvtObj) { return m_oncopyDelegate != null && m_oncopyDelegate(pEvtObj); }
+        public bool onbeforecopy(IHTMLEventObj pEvtObj) { return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(pEvtObj); }
+        public bool oncut(IHTMLEventObj pEvtObj) { return m_oncutDelegate != null && m_oncutDelegate(pEvtObj); }
+        public bool onbeforecut(IHTMLEventObj pEvtObj) { return m_onbeforecutDelegate != null && m_onbeforecutDelegate(pEvtObj); }
+        public bool ondrop(IHTMLEventObj pEvtObj) { return m_ondropDelegate != null && m_ondropDelegate(pEvtObj); }
+        public void ondragleave(IHTMLEventObj pEvtObj) { if (m_ondragleaveDelegate != null) { m_ondragleaveDelegate(pEvtObj); } }
+        public bool ondragover(IHTMLEventObj pEvtObj) { return m_ondragoverDelegate != null && m_ondragoverDelegate(pEvtObj); }
+        public bool ondragenter(IHTMLEventObj pEvtObj) { return m_ondragenterDelegate != null && m_ondragenterDelegate(pEvtObj); }
+        public void ondragend(IHTMLEventObj pEvtObj) { if (m_ondragendDelegate != null) { m_ondragendDelegate(pEvtObj); } }
+        public bool ondrag(IHTMLEventObj pEvtObj) { return m_ondragDelegate != null && m_ondragDelegate(pEvtObj); }
+        public void onresize(IHTMLEventObj pEvtObj) { if (m_onresizeDelegate != null) { m_onresizeDelegate(pEvtObj); } }
+        public void onblur(IHTMLEventObj pEvtObj) { if (m_onblurDelegate != null) { m_onblurDelegate(pEvtObj); } }
+        public void onfocus(IHTMLEventObj pEvtObj) { if (m_onfocusDelegate != null) { m_onfocusDelegate(pEvtObj); } }
+        public void onscroll(IHTMLEventObj pEvtObj) { if (m_onscrollDelegate != null) { m_onscrollDelegate(pEvtObj); } }
+        public void onpropertychange(IHTMLEventObj pEvtObj) { if (m_onpropertychangeDelegate != null) { m_onpropertychangeDelegate(pEvtObj); } }
+        public void onlosecapture(IHTMLEventObj pEvtObj) { if (m_onlosecaptureDelegate != null) { m_onlosecaptureDelegate(pEvtObj); } }
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj) { if (m_ondatasetcompleteDelegate != null) { m_ondatasetcompleteDelegate(pEvtObj); } }
+        public void ondataavailable(IHTMLEventObj pEvtObj) { if (m_ondataavailableDelegate != null) { m_ondataavailableDelegate(pEvtObj); } }
+        public void ondatasetchanged(IHTMLEventObj pEvtObj) { if (m_ondatasetchangedDelegate != null) { m_ondatasetchangedDelegate(pEvtObj); } }
+        public void onrowenter(IHTMLEventObj pEvtObj) { if (m_onrowenterDelegate != null) { m_onrowenterDelegate(pEvtObj); } }
         /// <summary>
         /// The row and update events that return bool follow the same rule: the registered
         /// handler's result decides whether the event proceeds, and no handler means false.
         /// </summary>
-        public bool onrowexit(IHTMLEventObj a) { return m_onrowexitDelegate != null && m_onrowexitDelegate(a); }
-        public bool onerrorupdate(IHTMLEventObj a) { return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a); }
-        public void onafterupdate(IHTMLEventObj a) { if (m_onafterupdateDelegate != null) { m_onafterupdateDelegate(a); } }
-        public bool onbeforeupdate(IHTMLEventObj a) { return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a); }
+        public bool onrowexit(IHTMLEventObj pEvtObj) { return m_onrowexitDelegate != null && m_onrowexitDelegate(pEvtObj); }
+        public bool onerrorupdate(IHTMLEventObj pEvtObj) { return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(pEvtObj); }
+        public void onafterupdate(IHTMLEventObj pEvtObj) { if (m_onafterupdateDelegate != null) { m_onafterupdateDelegate(pEvtObj); } }
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj) { return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(pEvtObj); }
         /// <summary>
         /// Drag start, drag, enter, over and drop all return the handler's answer; an unregistered
         /// one yields false, not a default of true.
         /// </summary>
-        public bool ondragstart(IHTMLEventObj a) { return m_ondragstartDelegate != null && m_ondragstartDelegate(a); }
-        public void onfilterchange(IHTMLEventObj a) { if (m_onfilterchangeDelegate != null) { m_onfilterchangeDelegate(a); } }
-        public bool onselectstart(IHTMLEventObj a) { return m_onselectstartDelegate != null && m_onselectstartDelegate(a); }
-        public void onmouseup(IHTMLEventObj a) { if (m_onmouseupDelegate != null) { m_onmouseupDelegate(a); } }
-        public void onmousedown(IHTMLEventObj a) { if (m_onmousedownDelegate != null) { m_onmousedownDelegate(a); } }
-        public void onmousemove(IHTMLEventObj a) { if (m_onmousemoveDelegate != null) { m_onmousemoveDelegate(a); } }
-        public void onmouseover(IHTMLEventObj a) { if (m_onmouseoverDelegate != null) { m_onmouseoverDelegate(a); } }
-        public void onmouseout(IHTMLEventObj a) { if (m_onmouseoutDelegate != null) { m_onmouseoutDelegate(a); } }
-        public void onkeyup(IHTMLEventObj a) { if (m_onkeyupDelegate != null) { m_onkeyupDelegate(a); } }
-        public void onkeydown(IHTMLEventObj a) { if (m_onkeydownDelegate != null) { m_onkeydownDelegate(a); } }
+        public bool ondragstart(IHTMLEventObj pEvtObj) { return m_ondragstartDelegate != null && m_ondragstartDelegate(pEvtObj); }
+        public void onfilterchange(IHTMLEventObj pEvtObj) { if (m_onfilterchangeDelegate != null) { m_onfilterchangeDelegate(pEvtObj); } }
+        public bool onselectstart(IHTMLEventObj pEvtObj) { return m_onselectstartDelegate != null && m_onselectstartDelegate(pEvtObj); }
+        public void onmouseup(IHTMLEventObj pEvtObj) { if (m_onmouseupDelegate != null) { m_onmouseupDelegate(pEvtObj); } }
+        public void onmousedown(IHTMLEventObj pEvtObj) { if (m_onmousedownDelegate != null) { m_onmousedownDelegate(pEvtObj); } }
+        public void onmousemove(IHTMLEventObj pEvtObj) { if (m_onmousemoveDelegate != null) { m_onmousemoveDelegate(pEvtObj); } }
+        public void onmouseover(IHTMLEventObj pEvtObj) { if (m_onmouseoverDelegate != null) { m_onmouseoverDelegate(pEvtObj); } }
+        public void onmouseout(IHTMLEventObj pEvtObj) { if (m_onmouseoutDelegate != null) { m_onmouseoutDelegate(pEvtObj); } }
+        public void onkeyup(IHTMLEventObj pEvtObj) { if (m_onkeyupDelegate != null) { m_onkeyupDelegate(pEvtObj); } }
+        public void onkeydown(IHTMLEventObj pEvtObj) { if (m_onkeydownDelegate != null) { m_onkeydownDelegate(pEvtObj); } }
         /// <summary>
         /// Key press returns a result while key up and key down do not, so only key press can pass
         /// a handler's decision back.
         /// </summary>
-        public bool onkeypress(IHTMLEventObj a) { return m_onkeypressDelegate != null && m_onkeypressDelegate(a); }
-        public bool ondblclick(IHTMLEventObj a) { return m_ondblclickDelegate != null && m_ondblclickDelegate(a); }
+        public bool onkeypress(IHTMLEventObj pEvtObj) { return m_onkeypressDelegate != null && m_onkeypressDelegate(pEvtObj); }
+        public bool ondblclick(IHTMLEventObj pEvtObj) { return m_ondblclickDelegate != null && m_ondblclickDelegate(pEvtObj); }
         /// <summary>
         /// The handler's bool is passed back unchanged; with no handler the result is false, the
         /// same as a handler that returns false.
         /// </summary>
-        public bool onclick(IHTMLEventObj a) { return m_onclickDelegate != null && m_onclickDelegate(a); }
-        public bool onhelp(IHTMLEventObj a) { return m_onhelpDelegate != null && m_onhelpDelegate(a); }
+        public bool onclick(IHTMLEventObj pEvtObj) { return m_onclickDelegate != null && m_onclickDelegate(pEvtObj); }
+        public bool onhelp(IHTMLEventObj pEvtObj) { return m_onhelpDelegate != null && m_onhelpDelegate(pEvtObj); }
 
         /// <summary>
         /// The cookie starts at zero and every delegate starts null, so until handlers are set

@@ -47,87 +47,87 @@ namespace MSHTML {
     /// Void events cannot be cancelled: the handler's work is the only effect and nothing is
     /// returned to the document.
     /// </summary>
-    public void onbeforeeditfocus(IHTMLEventObj a)
-    { if (m_onbeforeeditfocusDelegate == null) return; m_onbeforeeditfocusDelegate.Invoke(a); }
-    public void ondatasetcomplete(IHTMLEventObj a)
-    { if (m_ondatasetcompleteDelegate == null) return; m_ondatasetcompleteDelegate.Invoke(a); }
-    public void ondataavailable(IHTMLEventObj a)
-    { if (m_ondataavailableDelegate == null) return; m_ondataavailableDelegate.Invoke(a); }
-    public void ondatasetchanged(IHTMLEventObj a)
-    { if (m_ondatasetchangedDelegate == null) return; m_ondatasetchangedDelegate.Invoke(a); }
-    public void onpropertychange(IHTMLEventObj a)
-    { if (m_onpropertychangeDelegate == null) return; m_onpropertychangeDelegate.Invoke(a); }
-    public void oncellchange(IHTMLEventObj a)
-    { if (m_oncellchangeDelegate == null) return; m_oncellchangeDelegate.Invoke(a); }
-    public void onrowsinserted(IHTMLEventObj a)
-    { if (m_onrowsinsertedDelegate == null) return; m_onrowsinsertedDelegate.Invoke(a); }
-    public void onrowsdelete(IHTMLEventObj a)
-    { if (m_onrowsdeleteDelegate == null) return; m_onrowsdeleteDelegate.Invoke(a); }
+    public void onbeforeeditfocus(IHTMLEventObj pEvtObj)
+    { if (m_onbeforeeditfocusDelegate == null) return; m_onbeforeeditfocusDelegate.Invoke(pEvtObj); }
+    public void ondatasetcomplete(IHTMLEventObj pEvtObj)
+    { if (m_ondatasetcompleteDelegate == null) return; m_ondatasetcompleteDelegate.Invoke(pEvtObj); }
+    public void ondataavailable(IHTMLEventObj pEvtObj)
+    { if (m_ondataavailableDelegate == null) return; m_ondataavailableDelegate.Invoke(pEvtObj); }
+    public void ondatasetchanged(IHTMLEventObj pEvtObj)
+    { if (m_ondatasetchangedDelegate == null) return; m_ondatasetchangedDelegate.Invoke(pEvtObj); }
+    public void onpropertychange(IHTMLEventObj pEvtObj)
+    { if (m_onpropertychangeDelegate == null) return; m_onpropertychangeDelegate.Invoke(pEvtObj); }
+    public void oncellchange(IHTMLEventObj pEvtObj)
+    { if (m_oncellchangeDelegate == null) return; m_oncellchangeDelegate.Invoke(pEvtObj); }
+    public void onrowsinserted(IHTMLEventObj pEvtObj)
+    { if (m_onrowsinsertedDelegate == null) return; m_onrowsinsertedDelegate.Invoke(pEvtObj); }
+    public void onrowsdelete(IHTMLEventObj pEvtObj)
+    { if (m_onrowsdeleteDelegate == null) return; m_onrowsdeleteDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Cancelable event: with no handler set it returns false, so a page's stop is answered false
     /// rather than left to the page. The same holds for every bool handler below.
     /// </summary>
-    public bool onstop(IHTMLEventObj a)
-    { if (m_onstopDelegate == null) return false; return m_onstopDelegate.Invoke(a); }
+    public bool onstop(IHTMLEventObj pEvtObj)
+    { if (m_onstopDelegate == null) return false; return m_onstopDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Returns the handler's answer unchanged, so the handler alone decides what the document is
     /// told about the context menu.
     /// </summary>
-    public bool oncontextmenu(IHTMLEventObj a)
-    { if (m_oncontextmenuDelegate == null) return false; return m_oncontextmenuDelegate.Invoke(a); }
-    public bool onerrorupdate(IHTMLEventObj a)
-    { if (m_onerrorupdateDelegate == null) return false; return m_onerrorupdateDelegate.Invoke(a); }
-    public bool onselectstart(IHTMLEventObj a)
-    { if (m_onselectstartDelegate == null) return false; return m_onselectstartDelegate.Invoke(a); }
-    public bool ondragstart(IHTMLEventObj a)
-    { if (m_ondragstartDelegate == null) return false; return m_ondragstartDelegate.Invoke(a); }
-    public void onrowenter(IHTMLEventObj a)
-    { if (m_onrowenterDelegate == null) return; m_onrowenterDelegate.Invoke(a); }
+    public bool oncontextmenu(IHTMLEventObj pEvtObj)
+    { if (m_oncontextmenuDelegate == null) return false; return m_oncontextmenuDelegate.Invoke(pEvtObj); }
+    public bool onerrorupdate(IHTMLEventObj pEvtObj)
+    { if (m_onerrorupdateDelegate == null) return false; return m_onerrorupdateDelegate.Invoke(pEvtObj); }
+    public bool onselectstart(IHTMLEventObj pEvtObj)
+    { if (m_onselectstartDelegate == null) return false; return m_onselectstartDelegate.Invoke(pEvtObj); }
+    public bool ondragstart(IHTMLEventObj pEvtObj)
+    { if (m_ondragstartDelegate == null) return false; return m_ondragstartDelegate.Invoke(pEvtObj); }
+    public void onrowenter(IHTMLEventObj pEvtObj)
+    { if (m_onrowenterDelegate == null) return; m_onrowenterDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Unlike onrowenter, row exit returns a bool, so a handler can answer for leaving a row while
     /// entering one cannot be answered.
     /// </summary>
-    public bool onrowexit(IHTMLEventObj a)
-    { if (m_onrowexitDelegate == null) return false; return m_onrowexitDelegate.Invoke(a); }
-    public void onafterupdate(IHTMLEventObj a)
-    { if (m_onafterupdateDelegate == null) return; m_onafterupdateDelegate.Invoke(a); }
+    public bool onrowexit(IHTMLEventObj pEvtObj)
+    { if (m_onrowexitDelegate == null) return false; return m_onrowexitDelegate.Invoke(pEvtObj); }
+    public void onafterupdate(IHTMLEventObj pEvtObj)
+    { if (m_onafterupdateDelegate == null) return; m_onafterupdateDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Before-update returns the handler's bool while after-update returns nothing; only the step
     /// before the data changes gets an answer.
     /// </summary>
-    public bool onbeforeupdate(IHTMLEventObj a)
-    { if (m_onbeforeupdateDelegate == null) return false; return m_onbeforeupdateDelegate.Invoke(a); }
-    public void onreadystatechange(IHTMLEventObj a)
-    { if (m_onreadystatechangeDelegate == null) return; m_onreadystatechangeDelegate.Invoke(a); }
-    public void onmouseover(IHTMLEventObj a)
-    { if (m_onmouseoverDelegate == null) return; m_onmouseoverDelegate.Invoke(a); }
-    public void onmouseout(IHTMLEventObj a)
-    { if (m_onmouseoutDelegate == null) return; m_onmouseoutDelegate.Invoke(a); }
-    public void onmouseup(IHTMLEventObj a)
-    { if (m_onmouseupDelegate == null) return; m_onmouseupDelegate.Invoke(a); }
-    public void onmousemove(IHTMLEventObj a)
-    { if (m_onmousemoveDelegate == null) return; m_onmousemoveDelegate.Invoke(a); }
-    public void onmousedown(IHTMLEventObj a)
-    { if (m_onmousedownDelegate == null) return; m_onmousedownDelegate.Invoke(a); }
+    public bool onbeforeupdate(IHTMLEventObj pEvtObj)
+    { if (m_onbeforeupdateDelegate == null) return false; return m_onbeforeupdateDelegate.Invoke(pEvtObj); }
+    public void onreadystatechange(IHTMLEventObj pEvtObj)
+    { if (m_onreadystatechangeDelegate == null) return; m_onreadystatechangeDelegate.Invoke(pEvtObj); }
+    public void onmouseover(IHTMLEventObj pEvtObj)
+    { if (m_onmouseoverDelegate == null) return; m_onmouseoverDelegate.Invoke(pEvtObj); }
+    public void onmouseout(IHTMLEventObj pEvtObj)
+    { if (m_onmouseoutDelegate == null) return; m_onmouseoutDelegate.Invoke(pEvtObj); }
+    public void onmouseup(IHTMLEventObj pEvtObj)
+    { if (m_onmouseupDelegate == null) return; m_onmouseupDelegate.Invoke(pEvtObj); }
+    public void onmousemove(IHTMLEventObj pEvtObj)
+    { if (m_onmousemoveDelegate == null) return; m_onmousemoveDelegate.Invoke(pEvtObj); }
+    public void onmousedown(IHTMLEventObj pEvtObj)
+    { if (m_onmousedownDelegate == null) return; m_onmousedownDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Keypress takes an answer, but keyup and keydown do not, so only the keypress handler can
     /// affect what the document does with the key.
     /// </summary>
-    public bool onkeypress(IHTMLEventObj a)
-    { if (m_onkeypressDelegate == null) return false; return m_onkeypressDelegate.Invoke(a); }
-    public void onkeyup(IHTMLEventObj a)
-    { if (m_onkeyupDelegate == null) return; m_onkeyupDelegate.Invoke(a); }
-    public void onkeydown(IHTMLEventObj a)
-    { if (m_onkeydownDelegate == null) return; m_onkeydownDelegate.Invoke(a); }
-    public bool ondblclick(IHTMLEventObj a)
-    { if (m_ondblclickDelegate == null) return false; return m_ondblclickDelegate.Invoke(a); }
+    public bool onkeypress(IHTMLEventObj pEvtObj)
+    { if (m_onkeypressDelegate == null) return false; return m_onkeypressDelegate.Invoke(pEvtObj); }
+    public void onkeyup(IHTMLEventObj pEvtObj)
+    { if (m_onkeyupDelegate == null) return; m_onkeyupDelegate.Invoke(pEvtObj); }
+    public void onkeydown(IHTMLEventObj pEvtObj)
+    { if (m_onkeydownDelegate == null) return; m_onkeydownDelegate.Invoke(pEvtObj); }
+    public bool ondblclick(IHTMLEventObj pEvtObj)
+    { if (m_ondblclickDelegate == null) return false; return m_ondblclickDelegate.Invoke(pEvtObj); }
     /// <summary>
     /// Click and double-click return answers while the mouse up, down, move, over and out events
     /// are void.
     /// </summary>
-    public bool onclick(IHTMLEventObj a)
-    { if (m_onclickDelegate == null) return false; return m_onclickDelegate.Invoke(a); }
-    public bool onhelp(IHTMLEventObj a)
-    { if (m_onhelpDelegate == null) return false; return m_onhelpDelegate.Invoke(a); }
+    public bool onclick(IHTMLEventObj pEvtObj)
+    { if (m_onclickDelegate == null) return false; return m_onclickDelegate.Invoke(pEvtObj); }
+    public bool onhelp(IHTMLEventObj pEvtObj)
+    { if (m_onhelpDelegate == null) return false; return m_onhelpDelegate.Invoke(pEvtObj); }
   }
 }

@@ -9,37 +9,37 @@ namespace MSHTML
 		/// Each void event calls its delegate only when one is set, so an unassigned event is
 		/// dropped with no error.
 		/// </summary>
-		public void onreadystatechange(IHTMLEventObj a)
+		public void onreadystatechange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onreadystatechangeDelegate != null)
 			{
 				// The field is read twice, once in the test and once in the call; if another
 				// thread clears it in between, the call would throw.
-				m_onreadystatechangeDelegate(a);
+				m_onreadystatechangeDelegate(pEvtObj);
 			}
 		}
 
-		public void oncellchange(IHTMLEventObj a)
+		public void oncellchange(IHTMLEventObj pEvtObj)
 		{
 			if (m_oncellchangeDelegate != null)
 			{
-				m_oncellchangeDelegate(a);
+				m_oncellchangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowsinserted(IHTMLEventObj a)
+		public void onrowsinserted(IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowsinsertedDelegate != null)
 			{
-				m_onrowsinsertedDelegate(a);
+				m_onrowsinsertedDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowsdelete(IHTMLEventObj a)
+		public void onrowsdelete(IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowsdeleteDelegate != null)
 			{
-				m_onrowsdeleteDelegate(a);
+				m_onrowsdeleteDelegate(pEvtObj);
 			}
 		}
 
@@ -47,87 +47,87 @@ namespace MSHTML
 		/// The handler's bool result goes straight back to the browser; returning false here
 		/// matches the no-handler case below.
 		/// </summary>
-		public bool oncontextmenu(IHTMLEventObj a)
+		public bool oncontextmenu(IHTMLEventObj pEvtObj)
 		{
 			if (m_oncontextmenuDelegate != null)
 			{
 				// Any exception from the handler is not caught here, so it leaves this method and
 				// reaches the COM caller.
-				return m_oncontextmenuDelegate(a);
+				return m_oncontextmenuDelegate(pEvtObj);
 			}
 			// Cancellable events return false when no handler is registered, so the element always
 			// gets a defined answer even with nothing attached.
 			return false;
 		}
 
-		public bool onpaste(IHTMLEventObj a)
+		public bool onpaste(IHTMLEventObj pEvtObj)
 		{
 			if (m_onpasteDelegate != null)
 			{
-				return m_onpasteDelegate(a);
+				return m_onpasteDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforepaste(IHTMLEventObj a)
+		public bool onbeforepaste(IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforepasteDelegate != null)
 			{
-				return m_onbeforepasteDelegate(a);
+				return m_onbeforepasteDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool oncopy(IHTMLEventObj a)
+		public bool oncopy(IHTMLEventObj pEvtObj)
 		{
 			if (m_oncopyDelegate != null)
 			{
-				return m_oncopyDelegate(a);
+				return m_oncopyDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforecopy(IHTMLEventObj a)
+		public bool onbeforecopy(IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforecopyDelegate != null)
 			{
-				return m_onbeforecopyDelegate(a);
+				return m_onbeforecopyDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool oncut(IHTMLEventObj a)
+		public bool oncut(IHTMLEventObj pEvtObj)
 		{
 			if (m_oncutDelegate != null)
 			{
-				return m_oncutDelegate(a);
+				return m_oncutDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforecut(IHTMLEventObj a)
+		public bool onbeforecut(IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforecutDelegate != null)
 			{
-				return m_onbeforecutDelegate(a);
+				return m_onbeforecutDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondrop(IHTMLEventObj a)
+		public bool ondrop(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondropDelegate != null)
 			{
-				return m_ondropDelegate(a);
+				return m_ondropDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void ondragleave(IHTMLEventObj a)
+		public void ondragleave(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragleaveDelegate != null)
 			{
-				m_ondragleaveDelegate(a);
+				m_ondragleaveDelegate(pEvtObj);
 			}
 		}
 
@@ -135,118 +135,118 @@ namespace MSHTML
 		/// Drag-over fires repeatedly while the pointer moves, so its handler runs often and should
 		/// return quickly.
 		/// </summary>
-		public bool ondragover(IHTMLEventObj a)
+		public bool ondragover(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragoverDelegate != null)
 			{
-				return m_ondragoverDelegate(a);
+				return m_ondragoverDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondragenter(IHTMLEventObj a)
+		public bool ondragenter(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragenterDelegate != null)
 			{
-				return m_ondragenterDelegate(a);
+				return m_ondragenterDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void ondragend(IHTMLEventObj a)
+		public void ondragend(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragendDelegate != null)
 			{
-				m_ondragendDelegate(a);
+				m_ondragendDelegate(pEvtObj);
 			}
 		}
 
-		public bool ondrag(IHTMLEventObj a)
+		public bool ondrag(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragDelegate != null)
 			{
-				return m_ondragDelegate(a);
+				return m_ondragDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onresize(IHTMLEventObj a)
+		public void onresize(IHTMLEventObj pEvtObj)
 		{
 			if (m_onresizeDelegate != null)
 			{
-				m_onresizeDelegate(a);
+				m_onresizeDelegate(pEvtObj);
 			}
 		}
 
-		public void onblur(IHTMLEventObj a)
+		public void onblur(IHTMLEventObj pEvtObj)
 		{
 			if (m_onblurDelegate != null)
 			{
-				m_onblurDelegate(a);
+				m_onblurDelegate(pEvtObj);
 			}
 		}
 
-		public void onfocus(IHTMLEventObj a)
+		public void onfocus(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfocusDelegate != null)
 			{
-				m_onfocusDelegate(a);
+				m_onfocusDelegate(pEvtObj);
 			}
 		}
 
-		public void onscroll(IHTMLEventObj a)
+		public void onscroll(IHTMLEventObj pEvtObj)
 		{
 			if (m_onscrollDelegate != null)
 			{
-				m_onscrollDelegate(a);
+				m_onscrollDelegate(pEvtObj);
 			}
 		}
 
-		public void onpropertychange(IHTMLEventObj a)
+		public void onpropertychange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onpropertychangeDelegate != null)
 			{
-				m_onpropertychangeDelegate(a);
+				m_onpropertychangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onlosecapture(IHTMLEventObj a)
+		public void onlosecapture(IHTMLEventObj pEvtObj)
 		{
 			if (m_onlosecaptureDelegate != null)
 			{
-				m_onlosecaptureDelegate(a);
+				m_onlosecaptureDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetcomplete(IHTMLEventObj a)
+		public void ondatasetcomplete(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetcompleteDelegate != null)
 			{
-				m_ondatasetcompleteDelegate(a);
+				m_ondatasetcompleteDelegate(pEvtObj);
 			}
 		}
 
-		public void ondataavailable(IHTMLEventObj a)
+		public void ondataavailable(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondataavailableDelegate != null)
 			{
-				m_ondataavailableDelegate(a);
+				m_ondataavailableDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetchanged(IHTMLEventObj a)
+		public void ondatasetchanged(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetchangedDelegate != null)
 			{
-				m_ondatasetchangedDelegate(a);
+				m_ondatasetchangedDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowenter(IHTMLEventObj a)
+		public void onrowenter(IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowenterDelegate != null)
 			{
-				m_onrowenterDelegate(a);
+				m_onrowenterDelegate(pEvtObj);
 			}
 		}
 
@@ -254,80 +254,80 @@ namespace MSHTML
 		/// The row exit, error update and before update handlers return a bool that goes back to
 		/// the browser as the event result.
 		/// </summary>
-		public bool onrowexit(IHTMLEventObj a)
+		public bool onrowexit(IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowexitDelegate != null)
 			{
-				return m_onrowexitDelegate(a);
+				return m_onrowexitDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onerrorupdate(IHTMLEventObj a)
+		public bool onerrorupdate(IHTMLEventObj pEvtObj)
 		{
 			if (m_onerrorupdateDelegate != null)
 			{
-				return m_onerrorupdateDelegate(a);
+				return m_onerrorupdateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onafterupdate(IHTMLEventObj a)
+		public void onafterupdate(IHTMLEventObj pEvtObj)
 		{
 			if (m_onafterupdateDelegate != null)
 			{
-				m_onafterupdateDelegate(a);
+				m_onafterupdateDelegate(pEvtObj);
 			}
 		}
 
-		public bool onbeforeupdate(IHTMLEventObj a)
+		public bool onbeforeupdate(IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforeupdateDelegate != null)
 			{
-				return m_onbeforeupdateDelegate(a);
+				return m_onbeforeupdateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondragstart(IHTMLEventObj a)
+		public bool ondragstart(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragstartDelegate != null)
 			{
-				return m_ondragstartDelegate(a);
+				return m_ondragstartDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onfilterchange(IHTMLEventObj a)
+		public void onfilterchange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfilterchangeDelegate != null)
 			{
-				m_onfilterchangeDelegate(a);
+				m_onfilterchangeDelegate(pEvtObj);
 			}
 		}
 
-		public bool onselectstart(IHTMLEventObj a)
+		public bool onselectstart(IHTMLEventObj pEvtObj)
 		{
 			if (m_onselectstartDelegate != null)
 			{
-				return m_onselectstartDelegate(a);
+				return m_onselectstartDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onmouseup(IHTMLEventObj a)
+		public void onmouseup(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseupDelegate != null)
 			{
-				m_onmouseupDelegate(a);
+				m_onmouseupDelegate(pEvtObj);
 			}
 		}
 
-		public void onmousedown(IHTMLEventObj a)
+		public void onmousedown(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousedownDelegate != null)
 			{
-				m_onmousedownDelegate(a);
+				m_onmousedownDelegate(pEvtObj);
 			}
 		}
 
@@ -335,43 +335,43 @@ namespace MSHTML
 		/// Mouse move fires on every pointer movement, so its handler runs often and should stay
 		/// short.
 		/// </summary>
-		public void onmousemove(IHTMLEventObj a)
+		public void onmousemove(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousemoveDelegate != null)
 			{
-				m_onmousemoveDelegate(a);
+				m_onmousemoveDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseover(IHTMLEventObj a)
+		public void onmouseover(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoverDelegate != null)
 			{
-				m_onmouseoverDelegate(a);
+				m_onmouseoverDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseout(IHTMLEventObj a)
+		public void onmouseout(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoutDelegate != null)
 			{
-				m_onmouseoutDelegate(a);
+				m_onmouseoutDelegate(pEvtObj);
 			}
 		}
 
-		public void onkeyup(IHTMLEventObj a)
+		public void onkeyup(IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeyupDelegate != null)
 			{
-				m_onkeyupDelegate(a);
+				m_onkeyupDelegate(pEvtObj);
 			}
 		}
 
-		public void onkeydown(IHTMLEventObj a)
+		public void onkeydown(IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeydownDelegate != null)
 			{
-				m_onkeydownDelegate(a);
+				m_onkeydownDelegate(pEvtObj);
 			}
 		}
 
@@ -379,38 +379,38 @@ namespace MSHTML
 		/// Keypress returns the handler's result, while key up and key down are void and cannot
 		/// report one.
 		/// </summary>
-		public bool onkeypress(IHTMLEventObj a)
+		public bool onkeypress(IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeypressDelegate != null)
 			{
-				return m_onkeypressDelegate(a);
+				return m_onkeypressDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondblclick(IHTMLEventObj a)
+		public bool ondblclick(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondblclickDelegate != null)
 			{
-				return m_ondblclickDelegate(a);
+				return m_ondblclickDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onclick(IHTMLEventObj a)
+		public bool onclick(IHTMLEventObj pEvtObj)
 		{
 			if (m_onclickDelegate != null)
 			{
-				return m_onclickDelegate(a);
+				return m_onclickDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onhelp(IHTMLEventObj a)
+		public bool onhelp(IHTMLEventObj pEvtObj)
 		{
 			if (m_onhelpDelegate != null)
 			{
-				return m_onhelpDelegate(a);
+				return m_onhelpDelegate(pEvtObj);
 			}
 			return false;
 		}

@@ -11,38 +11,38 @@ namespace MSHTML
         /// reaches the host only when a handler is attached; otherwise it is dropped without
         /// effect.
         /// </summary>
-        public void onabort(MSHTML.IHTMLEventObj a)
+        public void onabort(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onabortDelegate)
             {
                 // The event object is passed on exactly as received, including null, because
                 // nothing here inspects it. An exception thrown by the handler is not caught here
                 // and propagates back to the engine that raised the event.
-                m_onabortDelegate(a);
+                m_onabortDelegate(pEvtObj);
             }
         }
 
-        public void onerror(MSHTML.IHTMLEventObj a)
+        public void onerror(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onerrorDelegate)
             {
-                m_onerrorDelegate(a);
+                m_onerrorDelegate(pEvtObj);
             }
         }
 
-        public void onload(MSHTML.IHTMLEventObj a)
+        public void onload(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onloadDelegate)
             {
-                m_onloadDelegate(a);
+                m_onloadDelegate(pEvtObj);
             }
         }
 
-        public void onreadystatechange(MSHTML.IHTMLEventObj a)
+        public void onreadystatechange(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onreadystatechangeDelegate)
             {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(pEvtObj);
             }
         }
 
@@ -50,27 +50,27 @@ namespace MSHTML
         /// The data-binding events here and further down are passed through the same way as the
         /// rest. Nothing checks whether the picture element is bound to a data source.
         /// </summary>
-        public void oncellchange(MSHTML.IHTMLEventObj a)
+        public void oncellchange(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_oncellchangeDelegate)
             {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(pEvtObj);
             }
         }
 
-        public void onrowsinserted(MSHTML.IHTMLEventObj a)
+        public void onrowsinserted(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onrowsinsertedDelegate)
             {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(pEvtObj);
             }
         }
 
-        public void onrowsdelete(MSHTML.IHTMLEventObj a)
+        public void onrowsdelete(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onrowsdeleteDelegate)
             {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(pEvtObj);
             }
         }
 
@@ -79,154 +79,154 @@ namespace MSHTML
         /// handler attached the answer is always false. Every bool-returning event here shares that
         /// default, so changing it changes what the engine receives for all of them at once.
         /// </summary>
-        public bool oncontextmenu(MSHTML.IHTMLEventObj a)
+        public bool oncontextmenu(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_oncontextmenuDelegate ? m_oncontextmenuDelegate(a) : false;
+            return null != m_oncontextmenuDelegate ? m_oncontextmenuDelegate(pEvtObj) : false;
         }
 
-        public bool onpaste(MSHTML.IHTMLEventObj a)
+        public bool onpaste(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onpasteDelegate ? m_onpasteDelegate(a) : false;
+            return null != m_onpasteDelegate ? m_onpasteDelegate(pEvtObj) : false;
         }
 
-        public bool onbeforepaste(MSHTML.IHTMLEventObj a)
+        public bool onbeforepaste(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onbeforepasteDelegate ? m_onbeforepasteDelegate(a) : false;
+            return null != m_onbeforepasteDelegate ? m_onbeforepasteDelegate(pEvtObj) : false;
         }
 
-        public bool oncopy(MSHTML.IHTMLEventObj a)
+        public bool oncopy(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_oncopyDelegate ? m_oncopyDelegate(a) : false;
+            return null != m_oncopyDelegate ? m_oncopyDelegate(pEvtObj) : false;
         }
 
-        public bool onbeforecopy(MSHTML.IHTMLEventObj a)
+        public bool onbeforecopy(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onbeforecopyDelegate ? m_onbeforecopyDelegate(a) : false;
+            return null != m_onbeforecopyDelegate ? m_onbeforecopyDelegate(pEvtObj) : false;
         }
 
-        public bool oncut(MSHTML.IHTMLEventObj a)
+        public bool oncut(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_oncutDelegate ? m_oncutDelegate(a) : false;
+            return null != m_oncutDelegate ? m_oncutDelegate(pEvtObj) : false;
         }
 
-        public bool onbeforecut(MSHTML.IHTMLEventObj a)
+        public bool onbeforecut(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onbeforecutDelegate ? m_onbeforecutDelegate(a) : false;
+            return null != m_onbeforecutDelegate ? m_onbeforecutDelegate(pEvtObj) : false;
         }
 
-        public bool ondrop(MSHTML.IHTMLEventObj a)
+        public bool ondrop(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondropDelegate ? m_ondropDelegate(a) : false;
+            return null != m_ondropDelegate ? m_ondropDelegate(pEvtObj) : false;
         }
 
-        public void ondragleave(MSHTML.IHTMLEventObj a)
+        public void ondragleave(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_ondragleaveDelegate)
             {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(pEvtObj);
             }
         }
 
-        public bool ondragover(MSHTML.IHTMLEventObj a)
+        public bool ondragover(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondragoverDelegate ? m_ondragoverDelegate(a) : false;
+            return null != m_ondragoverDelegate ? m_ondragoverDelegate(pEvtObj) : false;
         }
 
-        public bool ondragenter(MSHTML.IHTMLEventObj a)
+        public bool ondragenter(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondragenterDelegate ? m_ondragenterDelegate(a) : false;
+            return null != m_ondragenterDelegate ? m_ondragenterDelegate(pEvtObj) : false;
         }
 
-        public void ondragend(MSHTML.IHTMLEventObj a)
+        public void ondragend(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_ondragendDelegate)
             {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(pEvtObj);
             }
         }
 
-        public bool ondrag(MSHTML.IHTMLEventObj a)
+        public bool ondrag(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondragDelegate ? m_ondragDelegate(a) : false;
+            return null != m_ondragDelegate ? m_ondragDelegate(pEvtObj) : false;
         }
 
-        public void onresize(MSHTML.IHTMLEventObj a)
+        public void onresize(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onresizeDelegate)
             {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(pEvtObj);
             }
         }
 
-        public void onblur(MSHTML.IHTMLEventObj a)
+        public void onblur(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onblurDelegate)
             {
-                m_onblurDelegate(a);
+                m_onblurDelegate(pEvtObj);
             }
         }
 
-        public void onfocus(MSHTML.IHTMLEventObj a)
+        public void onfocus(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onfocusDelegate)
             {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(pEvtObj);
             }
         }
 
-        public void onscroll(MSHTML.IHTMLEventObj a)
+        public void onscroll(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onscrollDelegate)
             {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(pEvtObj);
             }
         }
 
-        public void onpropertychange(MSHTML.IHTMLEventObj a)
+        public void onpropertychange(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onpropertychangeDelegate)
             {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(pEvtObj);
             }
         }
 
-        public void onlosecapture(MSHTML.IHTMLEventObj a)
+        public void onlosecapture(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onlosecaptureDelegate)
             {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetcomplete(MSHTML.IHTMLEventObj a)
+        public void ondatasetcomplete(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_ondatasetcompleteDelegate)
             {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
 
-        public void ondataavailable(MSHTML.IHTMLEventObj a)
+        public void ondataavailable(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_ondataavailableDelegate)
             {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetchanged(MSHTML.IHTMLEventObj a)
+        public void ondatasetchanged(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_ondatasetchangedDelegate)
             {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(pEvtObj);
             }
         }
 
-        public void onrowenter(MSHTML.IHTMLEventObj a)
+        public void onrowenter(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onrowenterDelegate)
             {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(pEvtObj);
             }
         }
 
@@ -234,100 +234,100 @@ namespace MSHTML
         /// Row exit, error update, before update and drag start also answer. Without a handler they
         /// answer false, like the clipboard and drag events above.
         /// </summary>
-        public bool onrowexit(MSHTML.IHTMLEventObj a)
+        public bool onrowexit(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onrowexitDelegate ? m_onrowexitDelegate(a) : false;
+            return null != m_onrowexitDelegate ? m_onrowexitDelegate(pEvtObj) : false;
         }
 
-        public bool onerrorupdate(MSHTML.IHTMLEventObj a)
+        public bool onerrorupdate(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onerrorupdateDelegate ? m_onerrorupdateDelegate(a) : false;
+            return null != m_onerrorupdateDelegate ? m_onerrorupdateDelegate(pEvtObj) : false;
         }
 
-        public void onafterupdate(MSHTML.IHTMLEventObj a)
+        public void onafterupdate(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onafterupdateDelegate)
             {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(pEvtObj);
             }
         }
 
-        public bool onbeforeupdate(MSHTML.IHTMLEventObj a)
+        public bool onbeforeupdate(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onbeforeupdateDelegate ? m_onbeforeupdateDelegate(a) : false;
+            return null != m_onbeforeupdateDelegate ? m_onbeforeupdateDelegate(pEvtObj) : false;
         }
 
-        public bool ondragstart(MSHTML.IHTMLEventObj a)
+        public bool ondragstart(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondragstartDelegate ? m_ondragstartDelegate(a) : false;
+            return null != m_ondragstartDelegate ? m_ondragstartDelegate(pEvtObj) : false;
         }
 
-        public void onfilterchange(MSHTML.IHTMLEventObj a)
+        public void onfilterchange(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onfilterchangeDelegate)
             {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(pEvtObj);
             }
         }
 
-        public bool onselectstart(MSHTML.IHTMLEventObj a)
+        public bool onselectstart(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onselectstartDelegate ? m_onselectstartDelegate(a) : false;
+            return null != m_onselectstartDelegate ? m_onselectstartDelegate(pEvtObj) : false;
         }
 
-        public void onmouseup(MSHTML.IHTMLEventObj a)
+        public void onmouseup(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onmouseupDelegate)
             {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(pEvtObj);
             }
         }
 
-        public void onmousedown(MSHTML.IHTMLEventObj a)
+        public void onmousedown(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onmousedownDelegate)
             {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(pEvtObj);
             }
         }
 
-        public void onmousemove(MSHTML.IHTMLEventObj a)
+        public void onmousemove(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onmousemoveDelegate)
             {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(pEvtObj);
             }
         }
 
-        public void onmouseover(MSHTML.IHTMLEventObj a)
+        public void onmouseover(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onmouseoverDelegate)
             {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(pEvtObj);
             }
         }
 
-        public void onmouseout(MSHTML.IHTMLEventObj a)
+        public void onmouseout(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onmouseoutDelegate)
             {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(pEvtObj);
             }
         }
 
-        public void onkeyup(MSHTML.IHTMLEventObj a)
+        public void onkeyup(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onkeyupDelegate)
             {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(pEvtObj);
             }
         }
 
-        public void onkeydown(MSHTML.IHTMLEventObj a)
+        public void onkeydown(MSHTML.IHTMLEventObj pEvtObj)
         {
             if (null != m_onkeydownDelegate)
             {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(pEvtObj);
             }
         }
 
@@ -335,28 +335,28 @@ namespace MSHTML
         /// Only keypress answers among the keyboard events; keyup and keydown are void, as the
         /// interface defines them.
         /// </summary>
-        public bool onkeypress(MSHTML.IHTMLEventObj a)
+        public bool onkeypress(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onkeypressDelegate ? m_onkeypressDelegate(a) : false;
+            return null != m_onkeypressDelegate ? m_onkeypressDelegate(pEvtObj) : false;
         }
 
         /// <summary>
         /// Double-click, click and help follow the same rule: the handler's answer is used when one
         /// is attached, and false otherwise.
         /// </summary>
-        public bool ondblclick(MSHTML.IHTMLEventObj a)
+        public bool ondblclick(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_ondblclickDelegate ? m_ondblclickDelegate(a) : false;
+            return null != m_ondblclickDelegate ? m_ondblclickDelegate(pEvtObj) : false;
         }
 
-        public bool onclick(MSHTML.IHTMLEventObj a)
+        public bool onclick(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onclickDelegate ? m_onclickDelegate(a) : false;
+            return null != m_onclickDelegate ? m_onclickDelegate(pEvtObj) : false;
         }
 
-        public bool onhelp(MSHTML.IHTMLEventObj a)
+        public bool onhelp(MSHTML.IHTMLEventObj pEvtObj)
         {
-            return null != m_onhelpDelegate ? m_onhelpDelegate(a) : false;
+            return null != m_onhelpDelegate ? m_onhelpDelegate(pEvtObj) : false;
         }
 
         /// <summary>

@@ -9,265 +9,265 @@ internal sealed partial class HTMLInputTextElementEvents2_SinkHelper : HTMLInput
     /// from seeing a generated class interface, so callers reach this sink only through
     /// HTMLInputTextElementEvents2.
     /// </summary>
-    public void onabort(IHTMLEventObj ev)
+    public void onabort(IHTMLEventObj pEvtObj)
     {
         // This event is only a notification, so nothing goes back to the page. ?. reads the field
         // once, so clearing the handler between the null test and the call cannot cause a null
         // reference here.
-        m_onabortDelegate?.Invoke(ev);
+        m_onabortDelegate?.Invoke(pEvtObj);
     }
 
-    public void onerror(IHTMLEventObj ev)
+    public void onerror(IHTMLEventObj pEvtObj)
     {
-        m_onerrorDelegate?.Invoke(ev);
+        m_onerrorDelegate?.Invoke(pEvtObj);
     }
 
-    public void onload(IHTMLEventObj ev)
+    public void onload(IHTMLEventObj pEvtObj)
     {
-        m_onloadDelegate?.Invoke(ev);
+        m_onloadDelegate?.Invoke(pEvtObj);
     }
 
-    public void onselect(IHTMLEventObj ev)
+    public void onselect(IHTMLEventObj pEvtObj)
     {
-        m_onselectDelegate?.Invoke(ev);
+        m_onselectDelegate?.Invoke(pEvtObj);
     }
 
     /// <summary>
     /// This event can be cancelled, so the page gets the handler's answer. With no handler set, ?.
     /// gives null and ?? turns it into false.
     /// </summary>
-    public bool onchange(IHTMLEventObj ev)
+    public bool onchange(IHTMLEventObj pEvtObj)
     {
-        return m_onchangeDelegate?.Invoke(ev) ?? false;
+        return m_onchangeDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void onreadystatechange(IHTMLEventObj ev)
+    public void onreadystatechange(IHTMLEventObj pEvtObj)
     {
-        m_onreadystatechangeDelegate?.Invoke(ev);
+        m_onreadystatechangeDelegate?.Invoke(pEvtObj);
     }
 
-    public void oncellchange(IHTMLEventObj ev)
+    public void oncellchange(IHTMLEventObj pEvtObj)
     {
-        m_oncellchangeDelegate?.Invoke(ev);
+        m_oncellchangeDelegate?.Invoke(pEvtObj);
     }
 
-    public void onrowsinserted(IHTMLEventObj ev)
+    public void onrowsinserted(IHTMLEventObj pEvtObj)
     {
-        m_onrowsinsertedDelegate?.Invoke(ev);
+        m_onrowsinsertedDelegate?.Invoke(pEvtObj);
     }
 
-    public void onrowsdelete(IHTMLEventObj ev)
+    public void onrowsdelete(IHTMLEventObj pEvtObj)
     {
-        m_onrowsdeleteDelegate?.Invoke(ev);
+        m_onrowsdeleteDelegate?.Invoke(pEvtObj);
     }
 
     /// <summary>
     /// The false-on-unset rule holds for every bool method in this class. A handler that returns
     /// false and no handler at all look the same to the page.
     /// </summary>
-    public bool oncontextmenu(IHTMLEventObj ev)
+    public bool oncontextmenu(IHTMLEventObj pEvtObj)
     {
-        return m_oncontextmenuDelegate?.Invoke(ev) ?? false;
+        return m_oncontextmenuDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onpaste(IHTMLEventObj ev)
+    public bool onpaste(IHTMLEventObj pEvtObj)
     {
-        return m_onpasteDelegate?.Invoke(ev) ?? false;
+        return m_onpasteDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onbeforepaste(IHTMLEventObj ev)
+    public bool onbeforepaste(IHTMLEventObj pEvtObj)
     {
-        return m_onbeforepasteDelegate?.Invoke(ev) ?? false;
+        return m_onbeforepasteDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool oncopy(IHTMLEventObj ev)
+    public bool oncopy(IHTMLEventObj pEvtObj)
     {
-        return m_oncopyDelegate?.Invoke(ev) ?? false;
+        return m_oncopyDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onbeforecopy(IHTMLEventObj ev)
+    public bool onbeforecopy(IHTMLEventObj pEvtObj)
     {
-        return m_onbeforecopyDelegate?.Invoke(ev) ?? false;
+        return m_onbeforecopyDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool oncut(IHTMLEventObj ev)
+    public bool oncut(IHTMLEventObj pEvtObj)
     {
-        return m_oncutDelegate?.Invoke(ev) ?? false;
+        return m_oncutDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onbeforecut(IHTMLEventObj ev)
+    public bool onbeforecut(IHTMLEventObj pEvtObj)
     {
-        return m_onbeforecutDelegate?.Invoke(ev) ?? false;
+        return m_onbeforecutDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool ondrop(IHTMLEventObj ev)
+    public bool ondrop(IHTMLEventObj pEvtObj)
     {
-        return m_ondropDelegate?.Invoke(ev) ?? false;
+        return m_ondropDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void ondragleave(IHTMLEventObj ev)
+    public void ondragleave(IHTMLEventObj pEvtObj)
     {
-        m_ondragleaveDelegate?.Invoke(ev);
+        m_ondragleaveDelegate?.Invoke(pEvtObj);
     }
 
-    public bool ondragover(IHTMLEventObj ev)
+    public bool ondragover(IHTMLEventObj pEvtObj)
     {
-        return m_ondragoverDelegate?.Invoke(ev) ?? false;
+        return m_ondragoverDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool ondragenter(IHTMLEventObj ev)
+    public bool ondragenter(IHTMLEventObj pEvtObj)
     {
-        return m_ondragenterDelegate?.Invoke(ev) ?? false;
+        return m_ondragenterDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void ondragend(IHTMLEventObj ev)
+    public void ondragend(IHTMLEventObj pEvtObj)
     {
-        m_ondragendDelegate?.Invoke(ev);
+        m_ondragendDelegate?.Invoke(pEvtObj);
     }
 
-    public bool ondrag(IHTMLEventObj ev)
+    public bool ondrag(IHTMLEventObj pEvtObj)
     {
-        return m_ondragDelegate?.Invoke(ev) ?? false;
+        return m_ondragDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void onresize(IHTMLEventObj ev)
+    public void onresize(IHTMLEventObj pEvtObj)
     {
-        m_onresizeDelegate?.Invoke(ev);
+        m_onresizeDelegate?.Invoke(pEvtObj);
     }
 
-    public void onblur(IHTMLEventObj ev)
+    public void onblur(IHTMLEventObj pEvtObj)
     {
-        m_onblurDelegate?.Invoke(ev);
+        m_onblurDelegate?.Invoke(pEvtObj);
     }
 
-    public void onfocus(IHTMLEventObj ev)
+    public void onfocus(IHTMLEventObj pEvtObj)
     {
-        m_onfocusDelegate?.Invoke(ev);
+        m_onfocusDelegate?.Invoke(pEvtObj);
     }
 
-    public void onscroll(IHTMLEventObj ev)
+    public void onscroll(IHTMLEventObj pEvtObj)
     {
-        m_onscrollDelegate?.Invoke(ev);
+        m_onscrollDelegate?.Invoke(pEvtObj);
     }
 
-    public void onpropertychange(IHTMLEventObj ev)
+    public void onpropertychange(IHTMLEventObj pEvtObj)
     {
-        m_onpropertychangeDelegate?.Invoke(ev);
+        m_onpropertychangeDelegate?.Invoke(pEvtObj);
     }
 
-    public void onlosecapture(IHTMLEventObj ev)
+    public void onlosecapture(IHTMLEventObj pEvtObj)
     {
-        m_onlosecaptureDelegate?.Invoke(ev);
+        m_onlosecaptureDelegate?.Invoke(pEvtObj);
     }
 
-    public void ondatasetcomplete(IHTMLEventObj ev)
+    public void ondatasetcomplete(IHTMLEventObj pEvtObj)
     {
-        m_ondatasetcompleteDelegate?.Invoke(ev);
+        m_ondatasetcompleteDelegate?.Invoke(pEvtObj);
     }
 
-    public void ondataavailable(IHTMLEventObj ev)
+    public void ondataavailable(IHTMLEventObj pEvtObj)
     {
-        m_ondataavailableDelegate?.Invoke(ev);
+        m_ondataavailableDelegate?.Invoke(pEvtObj);
     }
 
-    public void ondatasetchanged(IHTMLEventObj ev)
+    public void ondatasetchanged(IHTMLEventObj pEvtObj)
     {
-        m_ondatasetchangedDelegate?.Invoke(ev);
+        m_ondatasetchangedDelegate?.Invoke(pEvtObj);
     }
 
-    public void onrowenter(IHTMLEventObj ev)
+    public void onrowenter(IHTMLEventObj pEvtObj)
     {
-        m_onrowenterDelegate?.Invoke(ev);
+        m_onrowenterDelegate?.Invoke(pEvtObj);
     }
 
-    public bool onrowexit(IHTMLEventObj ev)
+    public bool onrowexit(IHTMLEventObj pEvtObj)
     {
-        return m_onrowexitDelegate?.Invoke(ev) ?? false;
+        return m_onrowexitDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onerrorupdate(IHTMLEventObj ev)
+    public bool onerrorupdate(IHTMLEventObj pEvtObj)
     {
-        return m_onerrorupdateDelegate?.Invoke(ev) ?? false;
+        return m_onerrorupdateDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void onafterupdate(IHTMLEventObj ev)
+    public void onafterupdate(IHTMLEventObj pEvtObj)
     {
-        m_onafterupdateDelegate?.Invoke(ev);
+        m_onafterupdateDelegate?.Invoke(pEvtObj);
     }
 
-    public bool onbeforeupdate(IHTMLEventObj ev)
+    public bool onbeforeupdate(IHTMLEventObj pEvtObj)
     {
-        return m_onbeforeupdateDelegate?.Invoke(ev) ?? false;
+        return m_onbeforeupdateDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool ondragstart(IHTMLEventObj ev)
+    public bool ondragstart(IHTMLEventObj pEvtObj)
     {
-        return m_ondragstartDelegate?.Invoke(ev) ?? false;
+        return m_ondragstartDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void onfilterchange(IHTMLEventObj ev)
+    public void onfilterchange(IHTMLEventObj pEvtObj)
     {
-        m_onfilterchangeDelegate?.Invoke(ev);
+        m_onfilterchangeDelegate?.Invoke(pEvtObj);
     }
 
-    public bool onselectstart(IHTMLEventObj ev)
+    public bool onselectstart(IHTMLEventObj pEvtObj)
     {
-        return m_onselectstartDelegate?.Invoke(ev) ?? false;
+        return m_onselectstartDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public void onmouseup(IHTMLEventObj ev)
+    public void onmouseup(IHTMLEventObj pEvtObj)
     {
-        m_onmouseupDelegate?.Invoke(ev);
+        m_onmouseupDelegate?.Invoke(pEvtObj);
     }
 
-    public void onmousedown(IHTMLEventObj ev)
+    public void onmousedown(IHTMLEventObj pEvtObj)
     {
-        m_onmousedownDelegate?.Invoke(ev);
+        m_onmousedownDelegate?.Invoke(pEvtObj);
     }
 
-    public void onmousemove(IHTMLEventObj ev)
+    public void onmousemove(IHTMLEventObj pEvtObj)
     {
-        m_onmousemoveDelegate?.Invoke(ev);
+        m_onmousemoveDelegate?.Invoke(pEvtObj);
     }
 
-    public void onmouseover(IHTMLEventObj ev)
+    public void onmouseover(IHTMLEventObj pEvtObj)
     {
-        m_onmouseoverDelegate?.Invoke(ev);
+        m_onmouseoverDelegate?.Invoke(pEvtObj);
     }
 
-    public void onmouseout(IHTMLEventObj ev)
+    public void onmouseout(IHTMLEventObj pEvtObj)
     {
-        m_onmouseoutDelegate?.Invoke(ev);
+        m_onmouseoutDelegate?.Invoke(pEvtObj);
     }
 
-    public void onkeyup(IHTMLEventObj ev)
+    public void onkeyup(IHTMLEventObj pEvtObj)
     {
-        m_onkeyupDelegate?.Invoke(ev);
+        m_onkeyupDelegate?.Invoke(pEvtObj);
     }
 
-    public void onkeydown(IHTMLEventObj ev)
+    public void onkeydown(IHTMLEventObj pEvtObj)
     {
-        m_onkeydownDelegate?.Invoke(ev);
+        m_onkeydownDelegate?.Invoke(pEvtObj);
     }
 
-    public bool onkeypress(IHTMLEventObj ev)
+    public bool onkeypress(IHTMLEventObj pEvtObj)
     {
-        return m_onkeypressDelegate?.Invoke(ev) ?? false;
+        return m_onkeypressDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool ondblclick(IHTMLEventObj ev)
+    public bool ondblclick(IHTMLEventObj pEvtObj)
     {
-        return m_ondblclickDelegate?.Invoke(ev) ?? false;
+        return m_ondblclickDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onclick(IHTMLEventObj ev)
+    public bool onclick(IHTMLEventObj pEvtObj)
     {
-        return m_onclickDelegate?.Invoke(ev) ?? false;
+        return m_onclickDelegate?.Invoke(pEvtObj) ?? false;
     }
 
-    public bool onhelp(IHTMLEventObj ev)
+    public bool onhelp(IHTMLEventObj pEvtObj)
     {
-        return m_onhelpDelegate?.Invoke(ev) ?? false;
+        return m_onhelpDelegate?.Invoke(pEvtObj) ?? false;
     }
 
     /// <summary>

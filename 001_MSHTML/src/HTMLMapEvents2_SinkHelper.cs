@@ -10,277 +10,277 @@ namespace MSHTML
         /// For events with no return value, nothing happens when no handler is attached. Otherwise
         /// the event object is passed straight to the handler.
         /// </summary>
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
             if (m_onreadystatechangeDelegate != null)
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(pEvtObj);
         }
 
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
             if (m_oncellchangeDelegate != null)
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(pEvtObj);
         }
 
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
             if (m_onrowsinsertedDelegate != null)
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(pEvtObj);
         }
 
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
             if (m_onrowsdeleteDelegate != null)
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(pEvtObj);
         }
 
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
             // When no handler is attached, && stops before the call and the event reports false
             // ("not handled"). Otherwise the handler's own answer goes back unchanged. If several
             // handlers are combined into one delegate, only the last one's return value comes
             // back. Every bool-returning event in this class follows this rule.
-            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a);
+            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(pEvtObj);
         }
 
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
-            return m_onpasteDelegate != null && m_onpasteDelegate(a);
+            return m_onpasteDelegate != null && m_onpasteDelegate(pEvtObj);
         }
 
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a);
+            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(pEvtObj);
         }
 
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
-            return m_oncopyDelegate != null && m_oncopyDelegate(a);
+            return m_oncopyDelegate != null && m_oncopyDelegate(pEvtObj);
         }
 
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a);
+            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(pEvtObj);
         }
 
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
-            return m_oncutDelegate != null && m_oncutDelegate(a);
+            return m_oncutDelegate != null && m_oncutDelegate(pEvtObj);
         }
 
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a);
+            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(pEvtObj);
         }
 
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
-            return m_ondropDelegate != null && m_ondropDelegate(a);
+            return m_ondropDelegate != null && m_ondropDelegate(pEvtObj);
         }
 
         /// <summary>
         /// ondragleave returns nothing while its neighbours ondragover and ondragenter return bool,
         /// so only the latter two can pass a handler's answer back.
         /// </summary>
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
             if (m_ondragleaveDelegate != null)
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(pEvtObj);
         }
 
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
-            return m_ondragoverDelegate != null && m_ondragoverDelegate(a);
+            return m_ondragoverDelegate != null && m_ondragoverDelegate(pEvtObj);
         }
 
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
-            return m_ondragenterDelegate != null && m_ondragenterDelegate(a);
+            return m_ondragenterDelegate != null && m_ondragenterDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Like ondragleave, ondragend has no answer to give, so a handler's result cannot reach
         /// the caller here.
         /// </summary>
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
             if (m_ondragendDelegate != null)
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(pEvtObj);
         }
 
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
-            return m_ondragDelegate != null && m_ondragDelegate(a);
+            return m_ondragDelegate != null && m_ondragDelegate(pEvtObj);
         }
 
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
             if (m_onresizeDelegate != null)
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(pEvtObj);
         }
 
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
             if (m_onblurDelegate != null)
-                m_onblurDelegate(a);
+                m_onblurDelegate(pEvtObj);
         }
 
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
             if (m_onfocusDelegate != null)
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(pEvtObj);
         }
 
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
             if (m_onscrollDelegate != null)
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(pEvtObj);
         }
 
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
             if (m_onpropertychangeDelegate != null)
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(pEvtObj);
         }
 
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
             if (m_onlosecaptureDelegate != null)
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(pEvtObj);
         }
 
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
             if (m_ondatasetcompleteDelegate != null)
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(pEvtObj);
         }
 
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
             if (m_ondataavailableDelegate != null)
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(pEvtObj);
         }
 
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
             if (m_ondatasetchangedDelegate != null)
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(pEvtObj);
         }
 
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
             if (m_onrowenterDelegate != null)
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Of the row events, only onrowexit passes a handler's answer back; onrowenter does not.
         /// </summary>
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
-            return m_onrowexitDelegate != null && m_onrowexitDelegate(a);
+            return m_onrowexitDelegate != null && m_onrowexitDelegate(pEvtObj);
         }
 
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a);
+            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(pEvtObj);
         }
 
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
             if (m_onafterupdateDelegate != null)
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// onbeforeupdate and onerrorupdate pass a handler's answer back, while onafterupdate only
         /// notifies.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a);
+            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(pEvtObj);
         }
 
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
-            return m_ondragstartDelegate != null && m_ondragstartDelegate(a);
+            return m_ondragstartDelegate != null && m_ondragstartDelegate(pEvtObj);
         }
 
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
             if (m_onfilterchangeDelegate != null)
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(pEvtObj);
         }
 
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
-            return m_onselectstartDelegate != null && m_onselectstartDelegate(a);
+            return m_onselectstartDelegate != null && m_onselectstartDelegate(pEvtObj);
         }
 
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseupDelegate != null)
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(pEvtObj);
         }
 
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
             if (m_onmousedownDelegate != null)
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(pEvtObj);
         }
 
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
             if (m_onmousemoveDelegate != null)
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(pEvtObj);
         }
 
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseoverDelegate != null)
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(pEvtObj);
         }
 
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseoutDelegate != null)
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(pEvtObj);
         }
 
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
             if (m_onkeyupDelegate != null)
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(pEvtObj);
         }
 
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
             if (m_onkeydownDelegate != null)
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Of the key events, only onkeypress returns the handler's answer; onkeydown and onkeyup
         /// only notify.
         /// </summary>
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
-            return m_onkeypressDelegate != null && m_onkeypressDelegate(a);
+            return m_onkeypressDelegate != null && m_onkeypressDelegate(pEvtObj);
         }
 
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
-            return m_ondblclickDelegate != null && m_ondblclickDelegate(a);
+            return m_ondblclickDelegate != null && m_ondblclickDelegate(pEvtObj);
         }
 
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
-            return m_onclickDelegate != null && m_onclickDelegate(a);
+            return m_onclickDelegate != null && m_onclickDelegate(pEvtObj);
         }
 
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
-            return m_onhelpDelegate != null && m_onhelpDelegate(a);
+            return m_onhelpDelegate != null && m_onhelpDelegate(pEvtObj);
         }
 
         /// <summary>

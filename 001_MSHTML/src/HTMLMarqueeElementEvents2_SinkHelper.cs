@@ -10,75 +10,75 @@ namespace MSHTML
         /// throw a NullReferenceException out of this callback. With no handler, the event is
         /// simply dropped.
         /// </summary>
-        public void onstart(IHTMLEventObj a)
+        public void onstart(IHTMLEventObj pEvtObj)
         {
             if (m_onstartDelegate != null)
             {
-                m_onstartDelegate(a);
+                m_onstartDelegate(pEvtObj);
             }
         }
 
-        public void onfinish(IHTMLEventObj a)
+        public void onfinish(IHTMLEventObj pEvtObj)
         {
             if (m_onfinishDelegate != null)
             {
-                m_onfinishDelegate(a);
+                m_onfinishDelegate(pEvtObj);
             }
         }
 
-        public void onbounce(IHTMLEventObj a)
+        public void onbounce(IHTMLEventObj pEvtObj)
         {
             if (m_onbounceDelegate != null)
             {
-                m_onbounceDelegate(a);
+                m_onbounceDelegate(pEvtObj);
             }
         }
 
-        public void onselect(IHTMLEventObj a)
+        public void onselect(IHTMLEventObj pEvtObj)
         {
             if (m_onselectDelegate != null)
             {
-                m_onselectDelegate(a);
+                m_onselectDelegate(pEvtObj);
             }
         }
 
-        public void onchange(IHTMLEventObj a)
+        public void onchange(IHTMLEventObj pEvtObj)
         {
             if (m_onchangeDelegate != null)
             {
-                m_onchangeDelegate(a);
+                m_onchangeDelegate(pEvtObj);
             }
         }
 
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
             if (m_onreadystatechangeDelegate != null)
             {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(pEvtObj);
             }
         }
 
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
             if (m_oncellchangeDelegate != null)
             {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(pEvtObj);
             }
         }
 
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
             if (m_onrowsinsertedDelegate != null)
             {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(pEvtObj);
             }
         }
 
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
             if (m_onrowsdeleteDelegate != null)
             {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(pEvtObj);
             }
         }
 
@@ -88,166 +88,166 @@ namespace MSHTML
         /// &amp;&amp; short-circuits, so a null handler is never invoked. A host that wants
         /// anything other than false must assign a handler.
         /// </summary>
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
-            return ((m_oncontextmenuDelegate != null) && m_oncontextmenuDelegate(a));
+            return ((m_oncontextmenuDelegate != null) && m_oncontextmenuDelegate(pEvtObj));
         }
 
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
-            return ((m_onpasteDelegate != null) && m_onpasteDelegate(a));
+            return ((m_onpasteDelegate != null) && m_onpasteDelegate(pEvtObj));
         }
 
         /// <summary>
         /// The before-paste, before-copy and before-cut events each report a result separately from
         /// the paste, copy and cut events. A host needs both handlers to answer both.
         /// </summary>
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return ((m_onbeforepasteDelegate != null) && m_onbeforepasteDelegate(a));
+            return ((m_onbeforepasteDelegate != null) && m_onbeforepasteDelegate(pEvtObj));
         }
 
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
-            return ((m_oncopyDelegate != null) && m_oncopyDelegate(a));
+            return ((m_oncopyDelegate != null) && m_oncopyDelegate(pEvtObj));
         }
 
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return ((m_onbeforecopyDelegate != null) && m_onbeforecopyDelegate(a));
+            return ((m_onbeforecopyDelegate != null) && m_onbeforecopyDelegate(pEvtObj));
         }
 
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
-            return ((m_oncutDelegate != null) && m_oncutDelegate(a));
+            return ((m_oncutDelegate != null) && m_oncutDelegate(pEvtObj));
         }
 
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
-            return ((m_onbeforecutDelegate != null) && m_onbeforecutDelegate(a));
+            return ((m_onbeforecutDelegate != null) && m_onbeforecutDelegate(pEvtObj));
         }
 
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondropDelegate != null) && m_ondropDelegate(a));
+            return ((m_ondropDelegate != null) && m_ondropDelegate(pEvtObj));
         }
 
         /// <summary>
         /// ondragleave returns nothing, unlike ondragover, ondragenter, ondrop and ondrag. Its
         /// handler's result cannot reach the page.
         /// </summary>
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
             if (m_ondragleaveDelegate != null)
             {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(pEvtObj);
             }
         }
 
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondragoverDelegate != null) && m_ondragoverDelegate(a));
+            return ((m_ondragoverDelegate != null) && m_ondragoverDelegate(pEvtObj));
         }
 
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondragenterDelegate != null) && m_ondragenterDelegate(a));
+            return ((m_ondragenterDelegate != null) && m_ondragenterDelegate(pEvtObj));
         }
 
         /// <summary>
         /// ondragend is void, like ondragleave, so only ondragstart, ondrag, ondragenter,
         /// ondragover and ondrop report back.
         /// </summary>
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
             if (m_ondragendDelegate != null)
             {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(pEvtObj);
             }
         }
 
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondragDelegate != null) && m_ondragDelegate(a));
+            return ((m_ondragDelegate != null) && m_ondragDelegate(pEvtObj));
         }
 
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
             if (m_onresizeDelegate != null)
             {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(pEvtObj);
             }
         }
 
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
             if (m_onblurDelegate != null)
             {
-                m_onblurDelegate(a);
+                m_onblurDelegate(pEvtObj);
             }
         }
 
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
             if (m_onfocusDelegate != null)
             {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(pEvtObj);
             }
         }
 
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
             if (m_onscrollDelegate != null)
             {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(pEvtObj);
             }
         }
 
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
             if (m_onpropertychangeDelegate != null)
             {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(pEvtObj);
             }
         }
 
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
             if (m_onlosecaptureDelegate != null)
             {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
             if (m_ondatasetcompleteDelegate != null)
             {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
 
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
             if (m_ondataavailableDelegate != null)
             {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
             if (m_ondatasetchangedDelegate != null)
             {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(pEvtObj);
             }
         }
 
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
             if (m_onrowenterDelegate != null)
             {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(pEvtObj);
             }
         }
 
@@ -255,98 +255,98 @@ namespace MSHTML
         /// onrowexit and onerrorupdate return the handler's answer. The neighbouring row and
         /// dataset events are void.
         /// </summary>
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
-            return ((m_onrowexitDelegate != null) && m_onrowexitDelegate(a));
+            return ((m_onrowexitDelegate != null) && m_onrowexitDelegate(pEvtObj));
         }
 
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return ((m_onerrorupdateDelegate != null) && m_onerrorupdateDelegate(a));
+            return ((m_onerrorupdateDelegate != null) && m_onerrorupdateDelegate(pEvtObj));
         }
 
         /// <summary>
         /// onafterupdate is void while onbeforeupdate returns bool. Only the before-update
         /// handler's answer is passed back.
         /// </summary>
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
             if (m_onafterupdateDelegate != null)
             {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(pEvtObj);
             }
         }
 
         /// <summary>
         /// Returns false when no handler is set, the same as the other bool events.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return ((m_onbeforeupdateDelegate != null) && m_onbeforeupdateDelegate(a));
+            return ((m_onbeforeupdateDelegate != null) && m_onbeforeupdateDelegate(pEvtObj));
         }
 
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondragstartDelegate != null) && m_ondragstartDelegate(a));
+            return ((m_ondragstartDelegate != null) && m_ondragstartDelegate(pEvtObj));
         }
 
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
             if (m_onfilterchangeDelegate != null)
             {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(pEvtObj);
             }
         }
 
         /// <summary>
         /// Returns false when no handler is set, like ondragstart above.
         /// </summary>
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
-            return ((m_onselectstartDelegate != null) && m_onselectstartDelegate(a));
+            return ((m_onselectstartDelegate != null) && m_onselectstartDelegate(pEvtObj));
         }
 
         /// <summary>
         /// The mouse button and move events are void. Only the click, double-click, key-press and
         /// help events further down report a result.
         /// </summary>
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseupDelegate != null)
             {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(pEvtObj);
             }
         }
 
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
             if (m_onmousedownDelegate != null)
             {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(pEvtObj);
             }
         }
 
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
             if (m_onmousemoveDelegate != null)
             {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(pEvtObj);
             }
         }
 
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseoverDelegate != null)
             {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(pEvtObj);
             }
         }
 
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
             if (m_onmouseoutDelegate != null)
             {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(pEvtObj);
             }
         }
 
@@ -354,19 +354,19 @@ namespace MSHTML
         /// onkeyup and onkeydown are void. onkeypress is the only keyboard event whose handler's
         /// answer is returned.
         /// </summary>
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
             if (m_onkeyupDelegate != null)
             {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(pEvtObj);
             }
         }
 
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
             if (m_onkeydownDelegate != null)
             {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(pEvtObj);
             }
         }
 
@@ -374,24 +374,24 @@ namespace MSHTML
         /// A missing handler yields false here. Setting a handler changes what the page receives,
         /// not just whether code runs.
         /// </summary>
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
-            return ((m_onkeypressDelegate != null) && m_onkeypressDelegate(a));
+            return ((m_onkeypressDelegate != null) && m_onkeypressDelegate(pEvtObj));
         }
 
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
-            return ((m_ondblclickDelegate != null) && m_ondblclickDelegate(a));
+            return ((m_ondblclickDelegate != null) && m_ondblclickDelegate(pEvtObj));
         }
 
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
-            return ((m_onclickDelegate != null) && m_onclickDelegate(a));
+            return ((m_onclickDelegate != null) && m_onclickDelegate(pEvtObj));
         }
 
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
-            return ((m_onhelpDelegate != null) && m_onhelpDelegate(a));
+            return ((m_onhelpDelegate != null) && m_onhelpDelegate(pEvtObj));
         }
 
         /// <summary>

@@ -72,29 +72,29 @@ namespace MSHTML {
 		/// assigned, the event is dropped silently, and an exception thrown by a delegate reaches
 		/// the caller of this method.
 		/// </summary>
-		public void onerror(IHTMLEventObj a) {
+		public void onerror(IHTMLEventObj pEvtObj) {
 			if (m_onerrorDelegate != null) {
-				m_onerrorDelegate(a);
+				m_onerrorDelegate(pEvtObj);
 			}
 		}
-		public void onreadystatechange(IHTMLEventObj a) {
+		public void onreadystatechange(IHTMLEventObj pEvtObj) {
 			if (m_onreadystatechangeDelegate != null) {
-				m_onreadystatechangeDelegate(a);
+				m_onreadystatechangeDelegate(pEvtObj);
 			}
 		}
-		public void oncellchange(IHTMLEventObj a) {
+		public void oncellchange(IHTMLEventObj pEvtObj) {
 			if (m_oncellchangeDelegate != null) {
-				m_oncellchangeDelegate(a);
+				m_oncellchangeDelegate(pEvtObj);
 			}
 		}
-		public void onrowsinserted(IHTMLEventObj a) {
+		public void onrowsinserted(IHTMLEventObj pEvtObj) {
 			if (m_onrowsinsertedDelegate != null) {
-				m_onrowsinsertedDelegate(a);
+				m_onrowsinsertedDelegate(pEvtObj);
 			}
 		}
-		public void onrowsdelete(IHTMLEventObj a) {
+		public void onrowsdelete(IHTMLEventObj pEvtObj) {
 			if (m_onrowsdeleteDelegate != null) {
-				m_onrowsdeleteDelegate(a);
+				m_onrowsdeleteDelegate(pEvtObj);
 			}
 		}
 		/// <summary>
@@ -103,166 +103,166 @@ namespace MSHTML {
 		/// answered false" look the same to the event source. The same rule holds for every bool
 		/// member below.
 		/// </summary>
-		public bool oncontextmenu(IHTMLEventObj a) {
-			return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a);
+		public bool oncontextmenu(IHTMLEventObj pEvtObj) {
+			return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(pEvtObj);
 		}
-		public bool onpaste(IHTMLEventObj a) {
-			return m_onpasteDelegate != null && m_onpasteDelegate(a);
+		public bool onpaste(IHTMLEventObj pEvtObj) {
+			return m_onpasteDelegate != null && m_onpasteDelegate(pEvtObj);
 		}
-		public bool onbeforepaste(IHTMLEventObj a) {
-			return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a);
+		public bool onbeforepaste(IHTMLEventObj pEvtObj) {
+			return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(pEvtObj);
 		}
-		public bool oncopy(IHTMLEventObj a) {
-			return m_oncopyDelegate != null && m_oncopyDelegate(a);
+		public bool oncopy(IHTMLEventObj pEvtObj) {
+			return m_oncopyDelegate != null && m_oncopyDelegate(pEvtObj);
 		}
-		public bool onbeforecopy(IHTMLEventObj a) {
-			return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a);
+		public bool onbeforecopy(IHTMLEventObj pEvtObj) {
+			return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(pEvtObj);
 		}
-		public bool oncut(IHTMLEventObj a) {
-			return m_oncutDelegate != null && m_oncutDelegate(a);
+		public bool oncut(IHTMLEventObj pEvtObj) {
+			return m_oncutDelegate != null && m_oncutDelegate(pEvtObj);
 		}
-		public bool onbeforecut(IHTMLEventObj a) {
-			return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a);
+		public bool onbeforecut(IHTMLEventObj pEvtObj) {
+			return m_onbeforecutDelegate != null && m_onbeforecutDelegate(pEvtObj);
 		}
-		public bool ondrop(IHTMLEventObj a) {
-			return m_ondropDelegate != null && m_ondropDelegate(a);
+		public bool ondrop(IHTMLEventObj pEvtObj) {
+			return m_ondropDelegate != null && m_ondropDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// The drag events mix both kinds of handler. Drag leave and drag end return nothing, while
 		/// drag, drag over, drag enter, drag start and drop return the delegate's answer. Keep each
 		/// signature matched to its delegate type when editing.
 		/// </summary>
-		public void ondragleave(IHTMLEventObj a) {
+		public void ondragleave(IHTMLEventObj pEvtObj) {
 			if (m_ondragleaveDelegate != null) {
-				m_ondragleaveDelegate(a);
+				m_ondragleaveDelegate(pEvtObj);
 			}
 		}
-		public bool ondragover(IHTMLEventObj a) {
-			return m_ondragoverDelegate != null && m_ondragoverDelegate(a);
+		public bool ondragover(IHTMLEventObj pEvtObj) {
+			return m_ondragoverDelegate != null && m_ondragoverDelegate(pEvtObj);
 		}
-		public bool ondragenter(IHTMLEventObj a) {
-			return m_ondragenterDelegate != null && m_ondragenterDelegate(a);
+		public bool ondragenter(IHTMLEventObj pEvtObj) {
+			return m_ondragenterDelegate != null && m_ondragenterDelegate(pEvtObj);
 		}
-		public void ondragend(IHTMLEventObj a) {
+		public void ondragend(IHTMLEventObj pEvtObj) {
 			if (m_ondragendDelegate != null) {
-				m_ondragendDelegate(a);
+				m_ondragendDelegate(pEvtObj);
 			}
 		}
-		public bool ondrag(IHTMLEventObj a) {
-			return m_ondragDelegate != null && m_ondragDelegate(a);
+		public bool ondrag(IHTMLEventObj pEvtObj) {
+			return m_ondragDelegate != null && m_ondragDelegate(pEvtObj);
 		}
-		public void onresize(IHTMLEventObj a) {
+		public void onresize(IHTMLEventObj pEvtObj) {
 			if (m_onresizeDelegate != null) {
-				m_onresizeDelegate(a);
+				m_onresizeDelegate(pEvtObj);
 			}
 		}
-		public void onblur(IHTMLEventObj a) {
+		public void onblur(IHTMLEventObj pEvtObj) {
 			if (m_onblurDelegate != null) {
-				m_onblurDelegate(a);
+				m_onblurDelegate(pEvtObj);
 			}
 		}
-		public void onfocus(IHTMLEventObj a) {
+		public void onfocus(IHTMLEventObj pEvtObj) {
 			if (m_onfocusDelegate != null) {
-				m_onfocusDelegate(a);
+				m_onfocusDelegate(pEvtObj);
 			}
 		}
-		public void onscroll(IHTMLEventObj a) {
+		public void onscroll(IHTMLEventObj pEvtObj) {
 			if (m_onscrollDelegate != null) {
-				m_onscrollDelegate(a);
+				m_onscrollDelegate(pEvtObj);
 			}
 		}
-		public void onpropertychange(IHTMLEventObj a) {
+		public void onpropertychange(IHTMLEventObj pEvtObj) {
 			if (m_onpropertychangeDelegate != null) {
-				m_onpropertychangeDelegate(a);
+				m_onpropertychangeDelegate(pEvtObj);
 			}
 		}
-		public void onlosecapture(IHTMLEventObj a) {
+		public void onlosecapture(IHTMLEventObj pEvtObj) {
 			if (m_onlosecaptureDelegate != null) {
-				m_onlosecaptureDelegate(a);
+				m_onlosecaptureDelegate(pEvtObj);
 			}
 		}
-		public void ondatasetcomplete(IHTMLEventObj a) {
+		public void ondatasetcomplete(IHTMLEventObj pEvtObj) {
 			if (m_ondatasetcompleteDelegate != null) {
-				m_ondatasetcompleteDelegate(a);
+				m_ondatasetcompleteDelegate(pEvtObj);
 			}
 		}
-		public void ondataavailable(IHTMLEventObj a) {
+		public void ondataavailable(IHTMLEventObj pEvtObj) {
 			if (m_ondataavailableDelegate != null) {
-				m_ondataavailableDelegate(a);
+				m_ondataavailableDelegate(pEvtObj);
 			}
 		}
-		public void ondatasetchanged(IHTMLEventObj a) {
+		public void ondatasetchanged(IHTMLEventObj pEvtObj) {
 			if (m_ondatasetchangedDelegate != null) {
-				m_ondatasetchangedDelegate(a);
+				m_ondatasetchangedDelegate(pEvtObj);
 			}
 		}
-		public void onrowenter(IHTMLEventObj a) {
+		public void onrowenter(IHTMLEventObj pEvtObj) {
 			if (m_onrowenterDelegate != null) {
-				m_onrowenterDelegate(a);
+				m_onrowenterDelegate(pEvtObj);
 			}
 		}
 		/// <summary>
 		/// Row exit, error update and before update return the delegate's answer. Row enter and
 		/// after update forward only.
 		/// </summary>
-		public bool onrowexit(IHTMLEventObj a) {
-			return m_onrowexitDelegate != null && m_onrowexitDelegate(a);
+		public bool onrowexit(IHTMLEventObj pEvtObj) {
+			return m_onrowexitDelegate != null && m_onrowexitDelegate(pEvtObj);
 		}
-		public bool onerrorupdate(IHTMLEventObj a) {
-			return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a);
+		public bool onerrorupdate(IHTMLEventObj pEvtObj) {
+			return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(pEvtObj);
 		}
-		public void onafterupdate(IHTMLEventObj a) {
+		public void onafterupdate(IHTMLEventObj pEvtObj) {
 			if (m_onafterupdateDelegate != null) {
-				m_onafterupdateDelegate(a);
+				m_onafterupdateDelegate(pEvtObj);
 			}
 		}
-		public bool onbeforeupdate(IHTMLEventObj a) {
-			return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a);
+		public bool onbeforeupdate(IHTMLEventObj pEvtObj) {
+			return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(pEvtObj);
 		}
-		public bool ondragstart(IHTMLEventObj a) {
-			return m_ondragstartDelegate != null && m_ondragstartDelegate(a);
+		public bool ondragstart(IHTMLEventObj pEvtObj) {
+			return m_ondragstartDelegate != null && m_ondragstartDelegate(pEvtObj);
 		}
-		public void onfilterchange(IHTMLEventObj a) {
+		public void onfilterchange(IHTMLEventObj pEvtObj) {
 			if (m_onfilterchangeDelegate != null) {
-				m_onfilterchangeDelegate(a);
+				m_onfilterchangeDelegate(pEvtObj);
 			}
 		}
-		public bool onselectstart(IHTMLEventObj a) {
-			return m_onselectstartDelegate != null && m_onselectstartDelegate(a);
+		public bool onselectstart(IHTMLEventObj pEvtObj) {
+			return m_onselectstartDelegate != null && m_onselectstartDelegate(pEvtObj);
 		}
-		public void onmouseup(IHTMLEventObj a) {
+		public void onmouseup(IHTMLEventObj pEvtObj) {
 			if (m_onmouseupDelegate != null) {
-				m_onmouseupDelegate(a);
+				m_onmouseupDelegate(pEvtObj);
 			}
 		}
-		public void onmousedown(IHTMLEventObj a) {
+		public void onmousedown(IHTMLEventObj pEvtObj) {
 			if (m_onmousedownDelegate != null) {
-				m_onmousedownDelegate(a);
+				m_onmousedownDelegate(pEvtObj);
 			}
 		}
-		public void onmousemove(IHTMLEventObj a) {
+		public void onmousemove(IHTMLEventObj pEvtObj) {
 			if (m_onmousemoveDelegate != null) {
-				m_onmousemoveDelegate(a);
+				m_onmousemoveDelegate(pEvtObj);
 			}
 		}
-		public void onmouseover(IHTMLEventObj a) {
+		public void onmouseover(IHTMLEventObj pEvtObj) {
 			if (m_onmouseoverDelegate != null) {
-				m_onmouseoverDelegate(a);
+				m_onmouseoverDelegate(pEvtObj);
 			}
 		}
-		public void onmouseout(IHTMLEventObj a) {
+		public void onmouseout(IHTMLEventObj pEvtObj) {
 			if (m_onmouseoutDelegate != null) {
-				m_onmouseoutDelegate(a);
+				m_onmouseoutDelegate(pEvtObj);
 			}
 		}
-		public void onkeyup(IHTMLEventObj a) {
+		public void onkeyup(IHTMLEventObj pEvtObj) {
 			if (m_onkeyupDelegate != null) {
-				m_onkeyupDelegate(a);
+				m_onkeyupDelegate(pEvtObj);
 			}
 		}
-		public void onkeydown(IHTMLEventObj a) {
+		public void onkeydown(IHTMLEventObj pEvtObj) {
 			if (m_onkeydownDelegate != null) {
-				m_onkeydownDelegate(a);
+				m_onkeydownDelegate(pEvtObj);
 			}
 		}
 		/// <summary>
@@ -270,17 +270,17 @@ namespace MSHTML {
 		/// and double click also return the answer, while the mouse up, down, move, over and out
 		/// handlers do not.
 		/// </summary>
-		public bool onkeypress(IHTMLEventObj a) {
-			return m_onkeypressDelegate != null && m_onkeypressDelegate(a);
+		public bool onkeypress(IHTMLEventObj pEvtObj) {
+			return m_onkeypressDelegate != null && m_onkeypressDelegate(pEvtObj);
 		}
-		public bool ondblclick(IHTMLEventObj a) {
-			return m_ondblclickDelegate != null && m_ondblclickDelegate(a);
+		public bool ondblclick(IHTMLEventObj pEvtObj) {
+			return m_ondblclickDelegate != null && m_ondblclickDelegate(pEvtObj);
 		}
-		public bool onclick(IHTMLEventObj a) {
-			return m_onclickDelegate != null && m_onclickDelegate(a);
+		public bool onclick(IHTMLEventObj pEvtObj) {
+			return m_onclickDelegate != null && m_onclickDelegate(pEvtObj);
 		}
-		public bool onhelp(IHTMLEventObj a) {
-			return m_onhelpDelegate != null && m_onhelpDelegate(a);
+		public bool onhelp(IHTMLEventObj pEvtObj) {
+			return m_onhelpDelegate != null && m_onhelpDelegate(pEvtObj);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace MSHTML
         /// ClassInterfaceType.None stops a class interface from being generated. Each method passes
         /// its event object on as received. This sink never reads or changes it.
         /// </summary>
-        public void onchange(IHTMLEventObj a)
+        public void onchange(IHTMLEventObj pEvtObj)
         {
             // The browser calls every method here whether or not the host has attached a handler,
             // so this null check must stay in front of the call. Without it, an unhandled event
@@ -20,39 +20,39 @@ namespace MSHTML
             {
                 // The delegate's own exceptions are not caught here, so they propagate to the
                 // caller of this method.
-                this.m_onchangeDelegate(a);
+                this.m_onchangeDelegate(pEvtObj);
             }
         }
 
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onreadystatechangeDelegate != null)
             {
-                this.m_onreadystatechangeDelegate(a);
+                this.m_onreadystatechangeDelegate(pEvtObj);
             }
         }
 
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
             if (this.m_oncellchangeDelegate != null)
             {
-                this.m_oncellchangeDelegate(a);
+                this.m_oncellchangeDelegate(pEvtObj);
             }
         }
 
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowsinsertedDelegate != null)
             {
-                this.m_onrowsinsertedDelegate(a);
+                this.m_onrowsinsertedDelegate(pEvtObj);
             }
         }
 
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowsdeleteDelegate != null)
             {
-                this.m_onrowsdeleteDelegate(a);
+                this.m_onrowsdeleteDelegate(pEvtObj);
             }
         }
 
@@ -60,161 +60,161 @@ namespace MSHTML
         /// The bool methods are the events that expect an answer. The void ones give none, so a
         /// handler's result cannot be reported for them.
         /// </summary>
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
             // The order of the && operands matters. The handler runs only when attached; with
             // none, false is returned without calling anything. When a handler is attached, its
             // result is returned unchanged, so the handler alone decides the answer.
-            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate(a));
+            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate(pEvtObj));
         }
 
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate(a));
+            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate(pEvtObj));
         }
 
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate(a));
+            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate(pEvtObj));
         }
 
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate(a));
+            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate(pEvtObj));
         }
 
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate(a));
+            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate(pEvtObj));
         }
 
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate(a));
+            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate(pEvtObj));
         }
 
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate(a));
+            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate(pEvtObj));
         }
 
         /// <summary>
         /// The same rule as the other bool events applies: false when no handler is attached,
         /// otherwise the handler's result.
         /// </summary>
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate(a));
+            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate(pEvtObj));
         }
 
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondragleaveDelegate != null)
             {
-                this.m_ondragleaveDelegate(a);
+                this.m_ondragleaveDelegate(pEvtObj);
             }
         }
 
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate(a));
+            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate(pEvtObj));
         }
 
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate(a));
+            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate(pEvtObj));
         }
 
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondragendDelegate != null)
             {
-                this.m_ondragendDelegate(a);
+                this.m_ondragendDelegate(pEvtObj);
             }
         }
 
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate(a));
+            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate(pEvtObj));
         }
 
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
             if (this.m_onresizeDelegate != null)
             {
-                this.m_onresizeDelegate(a);
+                this.m_onresizeDelegate(pEvtObj);
             }
         }
 
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
             if (this.m_onblurDelegate != null)
             {
-                this.m_onblurDelegate(a);
+                this.m_onblurDelegate(pEvtObj);
             }
         }
 
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfocusDelegate != null)
             {
-                this.m_onfocusDelegate(a);
+                this.m_onfocusDelegate(pEvtObj);
             }
         }
 
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
             if (this.m_onscrollDelegate != null)
             {
-                this.m_onscrollDelegate(a);
+                this.m_onscrollDelegate(pEvtObj);
             }
         }
 
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onpropertychangeDelegate != null)
             {
-                this.m_onpropertychangeDelegate(a);
+                this.m_onpropertychangeDelegate(pEvtObj);
             }
         }
 
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
             if (this.m_onlosecaptureDelegate != null)
             {
-                this.m_onlosecaptureDelegate(a);
+                this.m_onlosecaptureDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondatasetcompleteDelegate != null)
             {
-                this.m_ondatasetcompleteDelegate(a);
+                this.m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
 
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondataavailableDelegate != null)
             {
-                this.m_ondataavailableDelegate(a);
+                this.m_ondataavailableDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondatasetchangedDelegate != null)
             {
-                this.m_ondatasetchangedDelegate(a);
+                this.m_ondatasetchangedDelegate(pEvtObj);
             }
         }
 
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowenterDelegate != null)
             {
-                this.m_onrowenterDelegate(a);
+                this.m_onrowenterDelegate(pEvtObj);
             }
         }
 
@@ -222,125 +222,125 @@ namespace MSHTML
         /// The same rule as the other bool events applies: false when no handler is attached,
         /// otherwise the handler's result.
         /// </summary>
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate(a));
+            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate(pEvtObj));
         }
 
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate(a));
+            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate(pEvtObj));
         }
 
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
             if (this.m_onafterupdateDelegate != null)
             {
-                this.m_onafterupdateDelegate(a);
+                this.m_onafterupdateDelegate(pEvtObj);
             }
         }
 
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate(a));
+            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate(pEvtObj));
         }
 
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate(a));
+            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate(pEvtObj));
         }
 
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfilterchangeDelegate != null)
             {
-                this.m_onfilterchangeDelegate(a);
+                this.m_onfilterchangeDelegate(pEvtObj);
             }
         }
 
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate(a));
+            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate(pEvtObj));
         }
 
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseupDelegate != null)
             {
-                this.m_onmouseupDelegate(a);
+                this.m_onmouseupDelegate(pEvtObj);
             }
         }
 
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmousedownDelegate != null)
             {
-                this.m_onmousedownDelegate(a);
+                this.m_onmousedownDelegate(pEvtObj);
             }
         }
 
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmousemoveDelegate != null)
             {
-                this.m_onmousemoveDelegate(a);
+                this.m_onmousemoveDelegate(pEvtObj);
             }
         }
 
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseoverDelegate != null)
             {
-                this.m_onmouseoverDelegate(a);
+                this.m_onmouseoverDelegate(pEvtObj);
             }
         }
 
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseoutDelegate != null)
             {
-                this.m_onmouseoutDelegate(a);
+                this.m_onmouseoutDelegate(pEvtObj);
             }
         }
 
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
             if (this.m_onkeyupDelegate != null)
             {
-                this.m_onkeyupDelegate(a);
+                this.m_onkeyupDelegate(pEvtObj);
             }
         }
 
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
             if (this.m_onkeydownDelegate != null)
             {
-                this.m_onkeydownDelegate(a);
+                this.m_onkeydownDelegate(pEvtObj);
             }
         }
 
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate(a));
+            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate(pEvtObj));
         }
 
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate(a));
+            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate(pEvtObj));
         }
 
         /// <summary>
         /// Because of the short circuit, every unhandled click answers false, the same as a handler
         /// that returns false. The caller cannot tell the two cases apart.
         /// </summary>
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate(a));
+            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate(pEvtObj));
         }
 
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate(a));
+            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate(pEvtObj));
         }
 
         /// <summary>

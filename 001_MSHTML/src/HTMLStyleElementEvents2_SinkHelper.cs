@@ -59,9 +59,9 @@ namespace MSHTML {
         /// Notification-only event: nothing is returned to the caller. When no handler is
         /// registered, the event is dropped without any effect.
         /// </summary>
-        public void onerror(MSHTML.IHTMLEventObj a) {
+        public void onerror(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onerrorDelegate != null) {
-                m_onerrorDelegate(a);
+                m_onerrorDelegate(pEvtObj);
             }
         }
         /// <summary>
@@ -69,29 +69,29 @@ namespace MSHTML {
         /// helper receives. Renaming a method or changing its result type changes what the browser
         /// sees.
         /// </summary>
-        public void onload(MSHTML.IHTMLEventObj a) {
+        public void onload(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onloadDelegate != null) {
-                m_onloadDelegate(a);
+                m_onloadDelegate(pEvtObj);
             }
         }
-        public void onreadystatechange(MSHTML.IHTMLEventObj a) {
+        public void onreadystatechange(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onreadystatechangeDelegate != null) {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(pEvtObj);
             }
         }
-        public void oncellchange(MSHTML.IHTMLEventObj a) {
+        public void oncellchange(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncellchangeDelegate != null) {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(pEvtObj);
             }
         }
-        public void onrowsinserted(MSHTML.IHTMLEventObj a) {
+        public void onrowsinserted(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onrowsinsertedDelegate != null) {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(pEvtObj);
             }
         }
-        public void onrowsdelete(MSHTML.IHTMLEventObj a) {
+        public void onrowsdelete(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onrowsdeleteDelegate != null) {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(pEvtObj);
             }
         }
         /// <summary>
@@ -99,9 +99,9 @@ namespace MSHTML {
         /// handler registered, default(bool) is false, so the caller gets false rather than an
         /// exception.
         /// </summary>
-        public bool oncontextmenu(MSHTML.IHTMLEventObj a) {
+        public bool oncontextmenu(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncontextmenuDelegate != null) {
-                return m_oncontextmenuDelegate(a);
+                return m_oncontextmenuDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -110,39 +110,39 @@ namespace MSHTML {
         /// (onbeforepaste, onbeforecopy, onbeforecut) as well as the actions themselves. Each one
         /// falls back to false when unhandled.
         /// </summary>
-        public bool onpaste(MSHTML.IHTMLEventObj a) {
+        public bool onpaste(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onpasteDelegate != null) {
-                return m_onpasteDelegate(a);
+                return m_onpasteDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool onbeforepaste(MSHTML.IHTMLEventObj a) {
+        public bool onbeforepaste(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforepasteDelegate != null) {
-                return m_onbeforepasteDelegate(a);
+                return m_onbeforepasteDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool oncopy(MSHTML.IHTMLEventObj a) {
+        public bool oncopy(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncopyDelegate != null) {
-                return m_oncopyDelegate(a);
+                return m_oncopyDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool onbeforecopy(MSHTML.IHTMLEventObj a) {
+        public bool onbeforecopy(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforecopyDelegate != null) {
-                return m_onbeforecopyDelegate(a);
+                return m_onbeforecopyDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool oncut(MSHTML.IHTMLEventObj a) {
+        public bool oncut(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncutDelegate != null) {
-                return m_oncutDelegate(a);
+                return m_oncutDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool onbeforecut(MSHTML.IHTMLEventObj a) {
+        public bool onbeforecut(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforecutDelegate != null) {
-                return m_onbeforecutDelegate(a);
+                return m_onbeforecutDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -150,9 +150,9 @@ namespace MSHTML {
         /// ondrop, ondragover, ondragenter, ondrag and ondragstart return a result. ondragleave and
         /// ondragend are void. Keep that split when editing the drag handlers.
         /// </summary>
-        public bool ondrop(MSHTML.IHTMLEventObj a) {
+        public bool ondrop(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondropDelegate != null) {
-                return m_ondropDelegate(a);
+                return m_ondropDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -160,20 +160,20 @@ namespace MSHTML {
         /// No result is passed back for leaving a drop target, unlike entering or hovering over
         /// one.
         /// </summary>
-        public void ondragleave(MSHTML.IHTMLEventObj a) {
+        public void ondragleave(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragleaveDelegate != null) {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(pEvtObj);
             }
         }
-        public bool ondragover(MSHTML.IHTMLEventObj a) {
+        public bool ondragover(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragoverDelegate != null) {
-                return m_ondragoverDelegate(a);
+                return m_ondragoverDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool ondragenter(MSHTML.IHTMLEventObj a) {
+        public bool ondragenter(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragenterDelegate != null) {
-                return m_ondragenterDelegate(a);
+                return m_ondragenterDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -181,74 +181,74 @@ namespace MSHTML {
         /// The end of a drag only notifies. The handler's outcome cannot influence the browser
         /// here.
         /// </summary>
-        public void ondragend(MSHTML.IHTMLEventObj a) {
+        public void ondragend(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragendDelegate != null) {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(pEvtObj);
             }
         }
-        public bool ondrag(MSHTML.IHTMLEventObj a) {
+        public bool ondrag(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragDelegate != null) {
-                return m_ondragDelegate(a);
+                return m_ondragDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public void onresize(MSHTML.IHTMLEventObj a) {
+        public void onresize(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onresizeDelegate != null) {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(pEvtObj);
             }
         }
-        public void onblur(MSHTML.IHTMLEventObj a) {
+        public void onblur(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onblurDelegate != null) {
-                m_onblurDelegate(a);
+                m_onblurDelegate(pEvtObj);
             }
         }
-        public void onfocus(MSHTML.IHTMLEventObj a) {
+        public void onfocus(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onfocusDelegate != null) {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(pEvtObj);
             }
         }
-        public void onscroll(MSHTML.IHTMLEventObj a) {
+        public void onscroll(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onscrollDelegate != null) {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(pEvtObj);
             }
         }
-        public void onpropertychange(MSHTML.IHTMLEventObj a) {
+        public void onpropertychange(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onpropertychangeDelegate != null) {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(pEvtObj);
             }
         }
-        public void onlosecapture(MSHTML.IHTMLEventObj a) {
+        public void onlosecapture(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onlosecaptureDelegate != null) {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(pEvtObj);
             }
         }
-        public void ondatasetcomplete(MSHTML.IHTMLEventObj a) {
+        public void ondatasetcomplete(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondatasetcompleteDelegate != null) {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
-        public void ondataavailable(MSHTML.IHTMLEventObj a) {
+        public void ondataavailable(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondataavailableDelegate != null) {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(pEvtObj);
             }
         }
-        public void ondatasetchanged(MSHTML.IHTMLEventObj a) {
+        public void ondatasetchanged(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondatasetchangedDelegate != null) {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(pEvtObj);
             }
         }
-        public void onrowenter(MSHTML.IHTMLEventObj a) {
+        public void onrowenter(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onrowenterDelegate != null) {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(pEvtObj);
             }
         }
         /// <summary>
         /// onrowexit returns the handler's answer, while its counterpart onrowenter is void. So
         /// only leaving a row can receive a false result.
         /// </summary>
-        public bool onrowexit(MSHTML.IHTMLEventObj a) {
+        public bool onrowexit(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onrowexitDelegate != null) {
-                return m_onrowexitDelegate(a);
+                return m_onrowexitDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -256,40 +256,40 @@ namespace MSHTML {
         /// onerrorupdate and onbeforeupdate return results, but onafterupdate does not. When no
         /// handler is registered, both result-returning methods report false.
         /// </summary>
-        public bool onerrorupdate(MSHTML.IHTMLEventObj a) {
+        public bool onerrorupdate(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onerrorupdateDelegate != null) {
-                return m_onerrorupdateDelegate(a);
+                return m_onerrorupdateDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public void onafterupdate(MSHTML.IHTMLEventObj a) {
+        public void onafterupdate(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onafterupdateDelegate != null) {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(pEvtObj);
             }
         }
-        public bool onbeforeupdate(MSHTML.IHTMLEventObj a) {
+        public bool onbeforeupdate(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforeupdateDelegate != null) {
-                return m_onbeforeupdateDelegate(a);
+                return m_onbeforeupdateDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool ondragstart(MSHTML.IHTMLEventObj a) {
+        public bool ondragstart(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragstartDelegate != null) {
-                return m_ondragstartDelegate(a);
+                return m_ondragstartDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public void onfilterchange(MSHTML.IHTMLEventObj a) {
+        public void onfilterchange(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onfilterchangeDelegate != null) {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(pEvtObj);
             }
         }
         /// <summary>
         /// Like the other bool events, a missing handler makes this return false.
         /// </summary>
-        public bool onselectstart(MSHTML.IHTMLEventObj a) {
+        public bool onselectstart(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onselectstartDelegate != null) {
-                return m_onselectstartDelegate(a);
+                return m_onselectstartDelegate(pEvtObj);
             }
             return default(bool);
         }
@@ -297,75 +297,75 @@ namespace MSHTML {
         /// The mouse button, move, over and out events are notification-only. By contrast, onclick
         /// and ondblclick below return the handler's answer.
         /// </summary>
-        public void onmouseup(MSHTML.IHTMLEventObj a) {
+        public void onmouseup(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onmouseupDelegate != null) {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(pEvtObj);
             }
         }
-        public void onmousedown(MSHTML.IHTMLEventObj a) {
+        public void onmousedown(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onmousedownDelegate != null) {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(pEvtObj);
             }
         }
-        public void onmousemove(MSHTML.IHTMLEventObj a) {
+        public void onmousemove(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onmousemoveDelegate != null) {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(pEvtObj);
             }
         }
-        public void onmouseover(MSHTML.IHTMLEventObj a) {
+        public void onmouseover(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onmouseoverDelegate != null) {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(pEvtObj);
             }
         }
-        public void onmouseout(MSHTML.IHTMLEventObj a) {
+        public void onmouseout(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onmouseoutDelegate != null) {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(pEvtObj);
             }
         }
-        public void onkeyup(MSHTML.IHTMLEventObj a) {
+        public void onkeyup(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onkeyupDelegate != null) {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(pEvtObj);
             }
         }
         /// <summary>
         /// onkeyup and onkeydown are void. Of the keyboard events, only onkeypress passes a result
         /// back.
         /// </summary>
-        public void onkeydown(MSHTML.IHTMLEventObj a) {
+        public void onkeydown(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onkeydownDelegate != null) {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(pEvtObj);
             }
         }
         /// <summary>
         /// Returns the handler's answer for the key press, or false when no handler is set.
         /// </summary>
-        public bool onkeypress(MSHTML.IHTMLEventObj a) {
+        public bool onkeypress(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onkeypressDelegate != null) {
-                return m_onkeypressDelegate(a);
+                return m_onkeypressDelegate(pEvtObj);
             }
             return default(bool);
         }
-        public bool ondblclick(MSHTML.IHTMLEventObj a) {
+        public bool ondblclick(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondblclickDelegate != null) {
-                return m_ondblclickDelegate(a);
+                return m_ondblclickDelegate(pEvtObj);
             }
             return default(bool);
         }
         /// <summary>
         /// The click result comes from the handler when one is assigned. Otherwise it is false.
         /// </summary>
-        public bool onclick(MSHTML.IHTMLEventObj a) {
+        public bool onclick(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onclickDelegate != null) {
-                return m_onclickDelegate(a);
+                return m_onclickDelegate(pEvtObj);
             }
             return default(bool);
         }
         /// <summary>
         /// onhelp follows the same rule: handler answer if present, false otherwise.
         /// </summary>
-        public bool onhelp(MSHTML.IHTMLEventObj a) {
+        public bool onhelp(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onhelpDelegate != null) {
-                return m_onhelpDelegate(a);
+                return m_onhelpDelegate(pEvtObj);
             }
             return default(bool);
         }

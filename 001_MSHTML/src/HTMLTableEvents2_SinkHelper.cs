@@ -8,41 +8,41 @@ namespace MSHTML
 	internal sealed partial class HTMLTableEvents2_SinkHelper
 	{
 		#region Implementation of MSHTML::HTMLTableEvents2
-		public void onreadystatechange(MSHTML.IHTMLEventObj a)
+		public void onreadystatechange(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			// Void events have no answer to return, so a missing handler means the event is simply
 			// dropped.
 			if (m_onreadystatechangeDelegate != null)
 			{
-				m_onreadystatechangeDelegate(a);
+				m_onreadystatechangeDelegate(pEvtObj);
 			}
 		}
 
-		public void oncellchange(MSHTML.IHTMLEventObj a)
+		public void oncellchange(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_oncellchangeDelegate != null)
 			{
-				m_oncellchangeDelegate(a);
+				m_oncellchangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowsinserted(MSHTML.IHTMLEventObj a)
+		public void onrowsinserted(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowsinsertedDelegate != null)
 			{
-				m_onrowsinsertedDelegate(a);
+				m_onrowsinsertedDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowsdelete(MSHTML.IHTMLEventObj a)
+		public void onrowsdelete(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowsdeleteDelegate != null)
 			{
-				m_onrowsdeleteDelegate(a);
+				m_onrowsdeleteDelegate(pEvtObj);
 			}
 		}
 
-		public bool oncontextmenu(MSHTML.IHTMLEventObj a)
+		public bool oncontextmenu(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			// With no handler registered this method returns false, so the event goes back to the
 			// engine with a false answer and not with a default of true. Registering a handler is
@@ -52,17 +52,17 @@ namespace MSHTML
 			{
 				// The handler's return value is passed back unchanged. It is not combined with
 				// anything or inverted here.
-				result = m_oncontextmenuDelegate(a);
+				result = m_oncontextmenuDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool onpaste(MSHTML.IHTMLEventObj a)
+		public bool onpaste(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onpasteDelegate != null)
 			{
-				result = m_onpasteDelegate(a);
+				result = m_onpasteDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -70,22 +70,22 @@ namespace MSHTML
 		/// <summary>
 		/// Before-paste follows the same pattern as paste itself: the handler's value, or false.
 		/// </summary>
-		public bool onbeforepaste(MSHTML.IHTMLEventObj a)
+		public bool onbeforepaste(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onbeforepasteDelegate != null)
 			{
-				result = m_onbeforepasteDelegate(a);
+				result = m_onbeforepasteDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool oncopy(MSHTML.IHTMLEventObj a)
+		public bool oncopy(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_oncopyDelegate != null)
 			{
-				result = m_oncopyDelegate(a);
+				result = m_oncopyDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -93,22 +93,22 @@ namespace MSHTML
 		/// <summary>
 		/// Before-copy follows the same pattern as copy: the handler's value, or false.
 		/// </summary>
-		public bool onbeforecopy(MSHTML.IHTMLEventObj a)
+		public bool onbeforecopy(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onbeforecopyDelegate != null)
 			{
-				result = m_onbeforecopyDelegate(a);
+				result = m_onbeforecopyDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool oncut(MSHTML.IHTMLEventObj a)
+		public bool oncut(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_oncutDelegate != null)
 			{
-				result = m_oncutDelegate(a);
+				result = m_oncutDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -116,31 +116,31 @@ namespace MSHTML
 		/// <summary>
 		/// Before-cut follows the same pattern as cut: the handler's value, or false.
 		/// </summary>
-		public bool onbeforecut(MSHTML.IHTMLEventObj a)
+		public bool onbeforecut(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onbeforecutDelegate != null)
 			{
-				result = m_onbeforecutDelegate(a);
+				result = m_onbeforecutDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool ondrop(MSHTML.IHTMLEventObj a)
+		public bool ondrop(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondropDelegate != null)
 			{
-				result = m_ondropDelegate(a);
+				result = m_ondropDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void ondragleave(MSHTML.IHTMLEventObj a)
+		public void ondragleave(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragleaveDelegate != null)
 			{
-				m_ondragleaveDelegate(a);
+				m_ondragleaveDelegate(pEvtObj);
 			}
 		}
 
@@ -148,121 +148,121 @@ namespace MSHTML
 		/// Drag-over can be raised many times while a drag is in progress. Each call returns false
 		/// when no handler is set, the same as the other events that expect an answer.
 		/// </summary>
-		public bool ondragover(MSHTML.IHTMLEventObj a)
+		public bool ondragover(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondragoverDelegate != null)
 			{
-				result = m_ondragoverDelegate(a);
+				result = m_ondragoverDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool ondragenter(MSHTML.IHTMLEventObj a)
+		public bool ondragenter(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondragenterDelegate != null)
 			{
-				result = m_ondragenterDelegate(a);
+				result = m_ondragenterDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void ondragend(MSHTML.IHTMLEventObj a)
+		public void ondragend(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragendDelegate != null)
 			{
-				m_ondragendDelegate(a);
+				m_ondragendDelegate(pEvtObj);
 			}
 		}
 
-		public bool ondrag(MSHTML.IHTMLEventObj a)
+		public bool ondrag(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondragDelegate != null)
 			{
-				result = m_ondragDelegate(a);
+				result = m_ondragDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void onresize(MSHTML.IHTMLEventObj a)
+		public void onresize(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onresizeDelegate != null)
 			{
-				m_onresizeDelegate(a);
+				m_onresizeDelegate(pEvtObj);
 			}
 		}
 
-		public void onblur(MSHTML.IHTMLEventObj a)
+		public void onblur(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onblurDelegate != null)
 			{
-				m_onblurDelegate(a);
+				m_onblurDelegate(pEvtObj);
 			}
 		}
 
-		public void onfocus(MSHTML.IHTMLEventObj a)
+		public void onfocus(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onfocusDelegate != null)
 			{
-				m_onfocusDelegate(a);
+				m_onfocusDelegate(pEvtObj);
 			}
 		}
 
-		public void onscroll(MSHTML.IHTMLEventObj a)
+		public void onscroll(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onscrollDelegate != null)
 			{
-				m_onscrollDelegate(a);
+				m_onscrollDelegate(pEvtObj);
 			}
 		}
 
-		public void onpropertychange(MSHTML.IHTMLEventObj a)
+		public void onpropertychange(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onpropertychangeDelegate != null)
 			{
-				m_onpropertychangeDelegate(a);
+				m_onpropertychangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onlosecapture(MSHTML.IHTMLEventObj a)
+		public void onlosecapture(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onlosecaptureDelegate != null)
 			{
-				m_onlosecaptureDelegate(a);
+				m_onlosecaptureDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetcomplete(MSHTML.IHTMLEventObj a)
+		public void ondatasetcomplete(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetcompleteDelegate != null)
 			{
-				m_ondatasetcompleteDelegate(a);
+				m_ondatasetcompleteDelegate(pEvtObj);
 			}
 		}
 
-		public void ondataavailable(MSHTML.IHTMLEventObj a)
+		public void ondataavailable(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_ondataavailableDelegate != null)
 			{
-				m_ondataavailableDelegate(a);
+				m_ondataavailableDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetchanged(MSHTML.IHTMLEventObj a)
+		public void ondatasetchanged(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetchangedDelegate != null)
 			{
-				m_ondatasetchangedDelegate(a);
+				m_ondatasetchangedDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowenter(MSHTML.IHTMLEventObj a)
+		public void onrowenter(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowenterDelegate != null)
 			{
-				m_onrowenterDelegate(a);
+				m_onrowenterDelegate(pEvtObj);
 			}
 		}
 
@@ -270,12 +270,12 @@ namespace MSHTML
 		/// Row exit is one of the data-binding events that expects an answer, and it follows the
 		/// same rule: the handler's value, or false when none is registered.
 		/// </summary>
-		public bool onrowexit(MSHTML.IHTMLEventObj a)
+		public bool onrowexit(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onrowexitDelegate != null)
 			{
-				result = m_onrowexitDelegate(a);
+				result = m_onrowexitDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -283,21 +283,21 @@ namespace MSHTML
 		/// <summary>
 		/// Error-update returns the handler's answer, or false when no handler is registered.
 		/// </summary>
-		public bool onerrorupdate(MSHTML.IHTMLEventObj a)
+		public bool onerrorupdate(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onerrorupdateDelegate != null)
 			{
-				result = m_onerrorupdateDelegate(a);
+				result = m_onerrorupdateDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void onafterupdate(MSHTML.IHTMLEventObj a)
+		public void onafterupdate(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onafterupdateDelegate != null)
 			{
-				m_onafterupdateDelegate(a);
+				m_onafterupdateDelegate(pEvtObj);
 			}
 		}
 
@@ -305,12 +305,12 @@ namespace MSHTML
 		/// Before-update returns the handler's answer, or false when no handler is registered.
 		/// After-update below is void and returns nothing.
 		/// </summary>
-		public bool onbeforeupdate(MSHTML.IHTMLEventObj a)
+		public bool onbeforeupdate(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onbeforeupdateDelegate != null)
 			{
-				result = m_onbeforeupdateDelegate(a);
+				result = m_onbeforeupdateDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -318,90 +318,90 @@ namespace MSHTML
 		/// <summary>
 		/// Drag start returns the handler's answer, or false. Drag end and drag leave are void.
 		/// </summary>
-		public bool ondragstart(MSHTML.IHTMLEventObj a)
+		public bool ondragstart(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondragstartDelegate != null)
 			{
-				result = m_ondragstartDelegate(a);
+				result = m_ondragstartDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void onfilterchange(MSHTML.IHTMLEventObj a)
+		public void onfilterchange(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onfilterchangeDelegate != null)
 			{
-				m_onfilterchangeDelegate(a);
+				m_onfilterchangeDelegate(pEvtObj);
 			}
 		}
 
 		/// <summary>
 		/// Select start returns the handler's answer, or false when no handler is registered.
 		/// </summary>
-		public bool onselectstart(MSHTML.IHTMLEventObj a)
+		public bool onselectstart(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onselectstartDelegate != null)
 			{
-				result = m_onselectstartDelegate(a);
+				result = m_onselectstartDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public void onmouseup(MSHTML.IHTMLEventObj a)
+		public void onmouseup(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseupDelegate != null)
 			{
-				m_onmouseupDelegate(a);
+				m_onmouseupDelegate(pEvtObj);
 			}
 		}
 
-		public void onmousedown(MSHTML.IHTMLEventObj a)
+		public void onmousedown(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousedownDelegate != null)
 			{
-				m_onmousedownDelegate(a);
+				m_onmousedownDelegate(pEvtObj);
 			}
 		}
 
-		public void onmousemove(MSHTML.IHTMLEventObj a)
+		public void onmousemove(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousemoveDelegate != null)
 			{
-				m_onmousemoveDelegate(a);
+				m_onmousemoveDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseover(MSHTML.IHTMLEventObj a)
+		public void onmouseover(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoverDelegate != null)
 			{
-				m_onmouseoverDelegate(a);
+				m_onmouseoverDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseout(MSHTML.IHTMLEventObj a)
+		public void onmouseout(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoutDelegate != null)
 			{
-				m_onmouseoutDelegate(a);
+				m_onmouseoutDelegate(pEvtObj);
 			}
 		}
 
-		public void onkeyup(MSHTML.IHTMLEventObj a)
+		public void onkeyup(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeyupDelegate != null)
 			{
-				m_onkeyupDelegate(a);
+				m_onkeyupDelegate(pEvtObj);
 			}
 		}
 
-		public void onkeydown(MSHTML.IHTMLEventObj a)
+		public void onkeydown(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeydownDelegate != null)
 			{
-				m_onkeydownDelegate(a);
+				m_onkeydownDelegate(pEvtObj);
 			}
 		}
 
@@ -409,22 +409,22 @@ namespace MSHTML
 		/// Key press expects an answer while key up and key down do not. Only this key event passes
 		/// a handler's result back.
 		/// </summary>
-		public bool onkeypress(MSHTML.IHTMLEventObj a)
+		public bool onkeypress(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onkeypressDelegate != null)
 			{
-				result = m_onkeypressDelegate(a);
+				result = m_onkeypressDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool ondblclick(MSHTML.IHTMLEventObj a)
+		public bool ondblclick(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_ondblclickDelegate != null)
 			{
-				result = m_ondblclickDelegate(a);
+				result = m_ondblclickDelegate(pEvtObj);
 			}
 			return result;
 		}
@@ -433,22 +433,22 @@ namespace MSHTML
 		/// Click returns the handler's answer, or false when no handler is registered. The same
 		/// rule holds for double-click and help.
 		/// </summary>
-		public bool onclick(MSHTML.IHTMLEventObj a)
+		public bool onclick(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onclickDelegate != null)
 			{
-				result = m_onclickDelegate(a);
+				result = m_onclickDelegate(pEvtObj);
 			}
 			return result;
 		}
 
-		public bool onhelp(MSHTML.IHTMLEventObj a)
+		public bool onhelp(MSHTML.IHTMLEventObj pEvtObj)
 		{
 			bool result = false;
 			if (m_onhelpDelegate != null)
 			{
-				result = m_onhelpDelegate(a);
+				result = m_onhelpDelegate(pEvtObj);
 			}
 			return result;
 		}

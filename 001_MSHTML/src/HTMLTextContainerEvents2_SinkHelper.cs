@@ -9,51 +9,51 @@ namespace MSHTML
         /// catches exceptions here, so an exception thrown by a handler leaves this method and
         /// reaches the engine as a failed call.
         /// </summary>
-        public void onselect(IHTMLEventObj a)
+        public void onselect(IHTMLEventObj pEvtObj)
         {
             if ((m_onselectDelegate != null))
             {
-                m_onselectDelegate(a);
+                m_onselectDelegate(pEvtObj);
             }
         }
         
-        public void onchange(IHTMLEventObj a)
+        public void onchange(IHTMLEventObj pEvtObj)
         {
             if ((m_onchangeDelegate != null))
             {
-                m_onchangeDelegate(a);
+                m_onchangeDelegate(pEvtObj);
             }
         }
         
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
             if ((m_onreadystatechangeDelegate != null))
             {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(pEvtObj);
             }
         }
         
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
             if ((m_oncellchangeDelegate != null))
             {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(pEvtObj);
             }
         }
         
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
             if ((m_onrowsinsertedDelegate != null))
             {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(pEvtObj);
             }
         }
         
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
             if ((m_onrowsdeleteDelegate != null))
             {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(pEvtObj);
             }
         }
         
@@ -62,11 +62,11 @@ namespace MSHTML
         /// back to the engine as this method's answer. Only the case with no handler is decided
         /// here.
         /// </summary>
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
             if ((m_oncontextmenuDelegate != null))
             {
-                return m_oncontextmenuDelegate(a);
+                return m_oncontextmenuDelegate(pEvtObj);
             }
             else
             {
@@ -76,11 +76,11 @@ namespace MSHTML
             }
         }
         
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
             if ((m_onpasteDelegate != null))
             {
-                return m_onpasteDelegate(a);
+                return m_onpasteDelegate(pEvtObj);
             }
             else
             {
@@ -88,11 +88,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
             if ((m_onbeforepasteDelegate != null))
             {
-                return m_onbeforepasteDelegate(a);
+                return m_onbeforepasteDelegate(pEvtObj);
             }
             else
             {
@@ -100,11 +100,11 @@ namespace MSHTML
             }
         }
         
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
             if ((m_oncopyDelegate != null))
             {
-                return m_oncopyDelegate(a);
+                return m_oncopyDelegate(pEvtObj);
             }
             else
             {
@@ -112,11 +112,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
             if ((m_onbeforecopyDelegate != null))
             {
-                return m_onbeforecopyDelegate(a);
+                return m_onbeforecopyDelegate(pEvtObj);
             }
             else
             {
@@ -124,11 +124,11 @@ namespace MSHTML
             }
         }
         
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
             if ((m_oncutDelegate != null))
             {
-                return m_oncutDelegate(a);
+                return m_oncutDelegate(pEvtObj);
             }
             else
             {
@@ -136,11 +136,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
             if ((m_onbeforecutDelegate != null))
             {
-                return m_onbeforecutDelegate(a);
+                return m_onbeforecutDelegate(pEvtObj);
             }
             else
             {
@@ -148,11 +148,11 @@ namespace MSHTML
             }
         }
         
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
             if ((m_ondropDelegate != null))
             {
-                return m_ondropDelegate(a);
+                return m_ondropDelegate(pEvtObj);
             }
             else
             {
@@ -165,19 +165,19 @@ namespace MSHTML
         /// ondragenter, ondragover, ondrop and ondragstart return an answer. A handler's delegate
         /// type must match the signature of the event it is attached to.
         /// </summary>
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragleaveDelegate != null))
             {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(pEvtObj);
             }
         }
         
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragoverDelegate != null))
             {
-                return m_ondragoverDelegate(a);
+                return m_ondragoverDelegate(pEvtObj);
             }
             else
             {
@@ -185,11 +185,11 @@ namespace MSHTML
             }
         }
         
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragenterDelegate != null))
             {
-                return m_ondragenterDelegate(a);
+                return m_ondragenterDelegate(pEvtObj);
             }
             else
             {
@@ -197,19 +197,19 @@ namespace MSHTML
             }
         }
         
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragendDelegate != null))
             {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(pEvtObj);
             }
         }
         
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragDelegate != null))
             {
-                return m_ondragDelegate(a);
+                return m_ondragDelegate(pEvtObj);
             }
             else
             {
@@ -217,83 +217,83 @@ namespace MSHTML
             }
         }
         
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
             if ((m_onresizeDelegate != null))
             {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(pEvtObj);
             }
         }
         
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
             if ((m_onblurDelegate != null))
             {
-                m_onblurDelegate(a);
+                m_onblurDelegate(pEvtObj);
             }
         }
         
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
             if ((m_onfocusDelegate != null))
             {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(pEvtObj);
             }
         }
         
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
             if ((m_onscrollDelegate != null))
             {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(pEvtObj);
             }
         }
         
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
             if ((m_onpropertychangeDelegate != null))
             {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(pEvtObj);
             }
         }
         
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
             if ((m_onlosecaptureDelegate != null))
             {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(pEvtObj);
             }
         }
         
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
             if ((m_ondatasetcompleteDelegate != null))
             {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
         
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
             if ((m_ondataavailableDelegate != null))
             {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(pEvtObj);
             }
         }
         
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
             if ((m_ondatasetchangedDelegate != null))
             {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(pEvtObj);
             }
         }
         
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
             if ((m_onrowenterDelegate != null))
             {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(pEvtObj);
             }
         }
         
@@ -301,11 +301,11 @@ namespace MSHTML
         /// onrowexit returns an answer while onrowenter does not. The same split holds for
         /// onbeforeupdate and onafterupdate, and for onerrorupdate.
         /// </summary>
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
             if ((m_onrowexitDelegate != null))
             {
-                return m_onrowexitDelegate(a);
+                return m_onrowexitDelegate(pEvtObj);
             }
             else
             {
@@ -313,11 +313,11 @@ namespace MSHTML
             }
         }
         
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
             if ((m_onerrorupdateDelegate != null))
             {
-                return m_onerrorupdateDelegate(a);
+                return m_onerrorupdateDelegate(pEvtObj);
             }
             else
             {
@@ -325,11 +325,11 @@ namespace MSHTML
             }
         }
         
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
             if ((m_onafterupdateDelegate != null))
             {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(pEvtObj);
             }
         }
         
@@ -338,11 +338,11 @@ namespace MSHTML
         /// bool. The after-event onafterupdate is void, so only a before-handler can give the
         /// engine an answer.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
             if ((m_onbeforeupdateDelegate != null))
             {
-                return m_onbeforeupdateDelegate(a);
+                return m_onbeforeupdateDelegate(pEvtObj);
             }
             else
             {
@@ -350,11 +350,11 @@ namespace MSHTML
             }
         }
         
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
             if ((m_ondragstartDelegate != null))
             {
-                return m_ondragstartDelegate(a);
+                return m_ondragstartDelegate(pEvtObj);
             }
             else
             {
@@ -362,19 +362,19 @@ namespace MSHTML
             }
         }
         
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
             if ((m_onfilterchangeDelegate != null))
             {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(pEvtObj);
             }
         }
         
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
             if ((m_onselectstartDelegate != null))
             {
-                return m_onselectstartDelegate(a);
+                return m_onselectstartDelegate(pEvtObj);
             }
             else
             {
@@ -382,59 +382,59 @@ namespace MSHTML
             }
         }
         
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
             if ((m_onmouseupDelegate != null))
             {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(pEvtObj);
             }
         }
         
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
             if ((m_onmousedownDelegate != null))
             {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(pEvtObj);
             }
         }
         
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
             if ((m_onmousemoveDelegate != null))
             {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(pEvtObj);
             }
         }
         
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
             if ((m_onmouseoverDelegate != null))
             {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(pEvtObj);
             }
         }
         
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
             if ((m_onmouseoutDelegate != null))
             {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(pEvtObj);
             }
         }
         
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
             if ((m_onkeyupDelegate != null))
             {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(pEvtObj);
             }
         }
         
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
             if ((m_onkeydownDelegate != null))
             {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(pEvtObj);
             }
         }
         
@@ -442,11 +442,11 @@ namespace MSHTML
         /// onkeypress returns a bool, but onkeydown and onkeyup are void. A handler that needs to
         /// give the engine an answer for a key must be attached here.
         /// </summary>
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
             if ((m_onkeypressDelegate != null))
             {
-                return m_onkeypressDelegate(a);
+                return m_onkeypressDelegate(pEvtObj);
             }
             else
             {
@@ -458,11 +458,11 @@ namespace MSHTML
         /// ondblclick, onclick and onhelp return an answer, while the mouse button and movement
         /// events above are void.
         /// </summary>
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
             if ((m_ondblclickDelegate != null))
             {
-                return m_ondblclickDelegate(a);
+                return m_ondblclickDelegate(pEvtObj);
             }
             else
             {
@@ -470,11 +470,11 @@ namespace MSHTML
             }
         }
         
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
             if ((m_onclickDelegate != null))
             {
-                return m_onclickDelegate(a);
+                return m_onclickDelegate(pEvtObj);
             }
             else
             {
@@ -482,11 +482,11 @@ namespace MSHTML
             }
         }
         
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
             if ((m_onhelpDelegate != null))
             {
-                return m_onhelpDelegate(a);
+                return m_onhelpDelegate(pEvtObj);
             }
             else
             {
