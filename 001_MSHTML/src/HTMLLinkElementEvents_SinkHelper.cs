@@ -59,52 +59,52 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_oncontextmenuDelegate != null) {
 				return m_oncontextmenuDelegate();
 			}
-			// With no handler attached, a cancellable event answers false, since default(bool) is
-			// false. Every bool-returning method below keeps this same fallback, so the browser
-			// engine always gets a defined answer.
-			return default(bool);
+			// With no handler attached, a cancellable event answers false. Every bool-returning
+			// method below keeps this same fallback, so the browser engine always gets a defined
+			// answer.
+			return false;
 		}
 		public bool onpaste() {
 			if(m_onpasteDelegate != null) {
 				return m_onpasteDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool onbeforepaste() {
 			if(m_onbeforepasteDelegate != null) {
 				return m_onbeforepasteDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool oncopy() {
 			if(m_oncopyDelegate != null) {
 				return m_oncopyDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool onbeforecopy() {
 			if(m_onbeforecopyDelegate != null) {
 				return m_onbeforecopyDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool oncut() {
 			if(m_oncutDelegate != null) {
 				return m_oncutDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool onbeforecut() {
 			if(m_onbeforecutDelegate != null) {
 				return m_onbeforecutDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool ondrop() {
 			if(m_ondropDelegate != null) {
 				return m_ondropDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void ondragleave() {
 			if(m_ondragleaveDelegate != null) {
@@ -115,13 +115,13 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_ondragoverDelegate != null) {
 				return m_ondragoverDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool ondragenter() {
 			if(m_ondragenterDelegate != null) {
 				return m_ondragenterDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void ondragend() {
 			if(m_ondragendDelegate != null) {
@@ -132,7 +132,7 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_ondragDelegate != null) {
 				return m_ondragDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void onresize() {
 			if(m_onresizeDelegate != null) {
@@ -193,13 +193,13 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_onrowexitDelegate != null) {
 				return m_onrowexitDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool onerrorupdate() {
 			if(m_onerrorupdateDelegate != null) {
 				return m_onerrorupdateDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void onafterupdate() {
 			if(m_onafterupdateDelegate != null) {
@@ -210,13 +210,13 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_onbeforeupdateDelegate != null) {
 				return m_onbeforeupdateDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool ondragstart() {
 			if(m_ondragstartDelegate != null) {
 				return m_ondragstartDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void onfilterchange() {
 			if(m_onfilterchangeDelegate != null) {
@@ -227,7 +227,7 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_onselectstartDelegate != null) {
 				return m_onselectstartDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public void onmouseup() {
 			if(m_onmouseupDelegate != null) {
@@ -268,13 +268,13 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_onkeypressDelegate != null) {
 				return m_onkeypressDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool ondblclick() {
 			if(m_ondblclickDelegate != null) {
 				return m_ondblclickDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		/// <summary>
 		/// The handler's result is returned as is. Only an unattached handler falls back to false.
@@ -283,13 +283,13 @@ internal sealed partial class HTMLLinkElementEvents_SinkHelper : HTMLLinkElement
 			if(m_onclickDelegate != null) {
 				return m_onclickDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 		public bool onhelp() {
 			if(m_onhelpDelegate != null) {
 				return m_onhelpDelegate();
 			}
-			return default(bool);
+			return false;
 		}
 
 	/// <summary>

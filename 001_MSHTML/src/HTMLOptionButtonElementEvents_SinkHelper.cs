@@ -392,60 +392,59 @@ namespace MSHTML
       // event methods shown. Any code that reads it must not treat zero as a value the sink was
       // given.
       this.m_dwCookie = 0;
-      // The explicit null casts only restate the default for reference fields. Removing them
-      // changes nothing at run time, but keeping the full list makes it easy to check that no
-      // event field has been left out.
-      this.m_onabortDelegate = (HTMLOptionButtonElementEvents_onabortEventHandler) null;
-      this.m_onerrorDelegate = (HTMLOptionButtonElementEvents_onerrorEventHandler) null;
-      this.m_onloadDelegate = (HTMLOptionButtonElementEvents_onloadEventHandler) null;
-      this.m_onselectDelegate = (HTMLOptionButtonElementEvents_onselectEventHandler) null;
-      this.m_onchangeDelegate = (HTMLOptionButtonElementEvents_onchangeEventHandler) null;
-      this.m_onbeforeeditfocusDelegate = (HTMLOptionButtonElementEvents_onbeforeeditfocusEventHandler) null;
-      this.m_onreadystatechangeDelegate = (HTMLOptionButtonElementEvents_onreadystatechangeEventHandler) null;
-      this.m_oncellchangeDelegate = (HTMLOptionButtonElementEvents_oncellchangeEventHandler) null;
-      this.m_onrowsinsertedDelegate = (HTMLOptionButtonElementEvents_onrowsinsertedEventHandler) null;
-      this.m_onrowsdeleteDelegate = (HTMLOptionButtonElementEvents_onrowsdeleteEventHandler) null;
-      this.m_oncontextmenuDelegate = (HTMLOptionButtonElementEvents_oncontextmenuEventHandler) null;
-      this.m_onpasteDelegate = (HTMLOptionButtonElementEvents_onpasteEventHandler) null;
-      this.m_onbeforepasteDelegate = (HTMLOptionButtonElementEvents_onbeforepasteEventHandler) null;
-      this.m_oncopyDelegate = (HTMLOptionButtonElementEvents_oncopyEventHandler) null;
-      this.m_onbeforecopyDelegate = (HTMLOptionButtonElementEvents_onbeforecopyEventHandler) null;
-      this.m_oncutDelegate = (HTMLOptionButtonElementEvents_oncutEventHandler) null;
-      this.m_onbeforecutDelegate = (HTMLOptionButtonElementEvents_onbeforecutEventHandler) null;
-      this.m_ondropDelegate = (HTMLOptionButtonElementEvents_ondropEventHandler) null;
-      this.m_ondragleaveDelegate = (HTMLOptionButtonElementEvents_ondragleaveEventHandler) null;
-      this.m_ondragoverDelegate = (HTMLOptionButtonElementEvents_ondragoverEventHandler) null;
-      this.m_ondragenterDelegate = (HTMLOptionButtonElementEvents_ondragenterEventHandler) null;
-      this.m_ondragendDelegate = (HTMLOptionButtonElementEvents_ondragendEventHandler) null;
-      this.m_ondragDelegate = (HTMLOptionButtonElementEvents_ondragEventHandler) null;
-      this.m_onresizeDelegate = (HTMLOptionButtonElementEvents_onresizeEventHandler) null;
-      this.m_onblurDelegate = (HTMLOptionButtonElementEvents_onblurEventHandler) null;
-      this.m_onfocusDelegate = (HTMLOptionButtonElementEvents_onfocusEventHandler) null;
-      this.m_onscrollDelegate = (HTMLOptionButtonElementEvents_onscrollEventHandler) null;
-      this.m_onpropertychangeDelegate = (HTMLOptionButtonElementEvents_onpropertychangeEventHandler) null;
-      this.m_onlosecaptureDelegate = (HTMLOptionButtonElementEvents_onlosecaptureEventHandler) null;
-      this.m_ondatasetcompleteDelegate = (HTMLOptionButtonElementEvents_ondatasetcompleteEventHandler) null;
-      this.m_ondataavailableDelegate = (HTMLOptionButtonElementEvents_ondataavailableEventHandler) null;
-      this.m_ondatasetchangedDelegate = (HTMLOptionButtonElementEvents_ondatasetchangedEventHandler) null;
-      this.m_onrowenterDelegate = (HTMLOptionButtonElementEvents_onrowenterEventHandler) null;
-      this.m_onrowexitDelegate = (HTMLOptionButtonElementEvents_onrowexitEventHandler) null;
-      this.m_onerrorupdateDelegate = (HTMLOptionButtonElementEvents_onerrorupdateEventHandler) null;
-      this.m_onafterupdateDelegate = (HTMLOptionButtonElementEvents_onafterupdateEventHandler) null;
-      this.m_onbeforeupdateDelegate = (HTMLOptionButtonElementEvents_onbeforeupdateEventHandler) null;
-      this.m_ondragstartDelegate = (HTMLOptionButtonElementEvents_ondragstartEventHandler) null;
-      this.m_onfilterchangeDelegate = (HTMLOptionButtonElementEvents_onfilterchangeEventHandler) null;
-      this.m_onselectstartDelegate = (HTMLOptionButtonElementEvents_onselectstartEventHandler) null;
-      this.m_onmouseupDelegate = (HTMLOptionButtonElementEvents_onmouseupEventHandler) null;
-      this.m_onmousedownDelegate = (HTMLOptionButtonElementEvents_onmousedownEventHandler) null;
-      this.m_onmousemoveDelegate = (HTMLOptionButtonElementEvents_onmousemoveEventHandler) null;
-      this.m_onmouseoverDelegate = (HTMLOptionButtonElementEvents_onmouseoverEventHandler) null;
-      this.m_onmouseoutDelegate = (HTMLOptionButtonElementEvents_onmouseoutEventHandler) null;
-      this.m_onkeyupDelegate = (HTMLOptionButtonElementEvents_onkeyupEventHandler) null;
-      this.m_onkeydownDelegate = (HTMLOptionButtonElementEvents_onkeydownEventHandler) null;
-      this.m_onkeypressDelegate = (HTMLOptionButtonElementEvents_onkeypressEventHandler) null;
-      this.m_ondblclickDelegate = (HTMLOptionButtonElementEvents_ondblclickEventHandler) null;
-      this.m_onclickDelegate = (HTMLOptionButtonElementEvents_onclickEventHandler) null;
-      this.m_onhelpDelegate = (HTMLOptionButtonElementEvents_onhelpEventHandler) null;
+      // These assignments only restate the default for reference fields, but keeping the full
+      // list makes it easy to check that no event field has been left out.
+      this.m_onabortDelegate = null;
+      this.m_onerrorDelegate = null;
+      this.m_onloadDelegate = null;
+      this.m_onselectDelegate = null;
+      this.m_onchangeDelegate = null;
+      this.m_onbeforeeditfocusDelegate = null;
+      this.m_onreadystatechangeDelegate = null;
+      this.m_oncellchangeDelegate = null;
+      this.m_onrowsinsertedDelegate = null;
+      this.m_onrowsdeleteDelegate = null;
+      this.m_oncontextmenuDelegate = null;
+      this.m_onpasteDelegate = null;
+      this.m_onbeforepasteDelegate = null;
+      this.m_oncopyDelegate = null;
+      this.m_onbeforecopyDelegate = null;
+      this.m_oncutDelegate = null;
+      this.m_onbeforecutDelegate = null;
+      this.m_ondropDelegate = null;
+      this.m_ondragleaveDelegate = null;
+      this.m_ondragoverDelegate = null;
+      this.m_ondragenterDelegate = null;
+      this.m_ondragendDelegate = null;
+      this.m_ondragDelegate = null;
+      this.m_onresizeDelegate = null;
+      this.m_onblurDelegate = null;
+      this.m_onfocusDelegate = null;
+      this.m_onscrollDelegate = null;
+      this.m_onpropertychangeDelegate = null;
+      this.m_onlosecaptureDelegate = null;
+      this.m_ondatasetcompleteDelegate = null;
+      this.m_ondataavailableDelegate = null;
+      this.m_ondatasetchangedDelegate = null;
+      this.m_onrowenterDelegate = null;
+      this.m_onrowexitDelegate = null;
+      this.m_onerrorupdateDelegate = null;
+      this.m_onafterupdateDelegate = null;
+      this.m_onbeforeupdateDelegate = null;
+      this.m_ondragstartDelegate = null;
+      this.m_onfilterchangeDelegate = null;
+      this.m_onselectstartDelegate = null;
+      this.m_onmouseupDelegate = null;
+      this.m_onmousedownDelegate = null;
+      this.m_onmousemoveDelegate = null;
+      this.m_onmouseoverDelegate = null;
+      this.m_onmouseoutDelegate = null;
+      this.m_onkeyupDelegate = null;
+      this.m_onkeydownDelegate = null;
+      this.m_onkeypressDelegate = null;
+      this.m_ondblclickDelegate = null;
+      this.m_onclickDelegate = null;
+      this.m_onhelpDelegate = null;
     }
   }
 }

@@ -96,14 +96,13 @@ namespace MSHTML {
         }
         /// <summary>
         /// Cancellable event: the handler's answer goes straight back to the caller. With no
-        /// handler registered, default(bool) is false, so the caller gets false rather than an
-        /// exception.
+        /// handler registered, the caller gets false rather than an exception.
         /// </summary>
         public bool oncontextmenu(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncontextmenuDelegate != null) {
                 return m_oncontextmenuDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// The clipboard events all return the handler's answer. This covers the before-events
@@ -114,37 +113,37 @@ namespace MSHTML {
             if (m_onpasteDelegate != null) {
                 return m_onpasteDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool onbeforepaste(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforepasteDelegate != null) {
                 return m_onbeforepasteDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool oncopy(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncopyDelegate != null) {
                 return m_oncopyDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool onbeforecopy(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforecopyDelegate != null) {
                 return m_onbeforecopyDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool oncut(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_oncutDelegate != null) {
                 return m_oncutDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool onbeforecut(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onbeforecutDelegate != null) {
                 return m_onbeforecutDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// ondrop, ondragover, ondragenter, ondrag and ondragstart return a result. ondragleave and
@@ -154,7 +153,7 @@ namespace MSHTML {
             if (m_ondropDelegate != null) {
                 return m_ondropDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// No result is passed back for leaving a drop target, unlike entering or hovering over
@@ -169,13 +168,13 @@ namespace MSHTML {
             if (m_ondragoverDelegate != null) {
                 return m_ondragoverDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool ondragenter(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragenterDelegate != null) {
                 return m_ondragenterDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// The end of a drag only notifies. The handler's outcome cannot influence the browser
@@ -190,7 +189,7 @@ namespace MSHTML {
             if (m_ondragDelegate != null) {
                 return m_ondragDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public void onresize(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onresizeDelegate != null) {
@@ -250,7 +249,7 @@ namespace MSHTML {
             if (m_onrowexitDelegate != null) {
                 return m_onrowexitDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// onerrorupdate and onbeforeupdate return results, but onafterupdate does not. When no
@@ -260,7 +259,7 @@ namespace MSHTML {
             if (m_onerrorupdateDelegate != null) {
                 return m_onerrorupdateDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public void onafterupdate(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onafterupdateDelegate != null) {
@@ -271,13 +270,13 @@ namespace MSHTML {
             if (m_onbeforeupdateDelegate != null) {
                 return m_onbeforeupdateDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool ondragstart(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondragstartDelegate != null) {
                 return m_ondragstartDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public void onfilterchange(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_onfilterchangeDelegate != null) {
@@ -291,7 +290,7 @@ namespace MSHTML {
             if (m_onselectstartDelegate != null) {
                 return m_onselectstartDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// The mouse button, move, over and out events are notification-only. By contrast, onclick
@@ -343,13 +342,13 @@ namespace MSHTML {
             if (m_onkeypressDelegate != null) {
                 return m_onkeypressDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         public bool ondblclick(MSHTML.IHTMLEventObj pEvtObj) {
             if (m_ondblclickDelegate != null) {
                 return m_ondblclickDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// The click result comes from the handler when one is assigned. Otherwise it is false.
@@ -358,7 +357,7 @@ namespace MSHTML {
             if (m_onclickDelegate != null) {
                 return m_onclickDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
         /// <summary>
         /// onhelp follows the same rule: handler answer if present, false otherwise.
@@ -367,7 +366,7 @@ namespace MSHTML {
             if (m_onhelpDelegate != null) {
                 return m_onhelpDelegate(pEvtObj);
             }
-            return default(bool);
+            return false;
         }
     }
 }

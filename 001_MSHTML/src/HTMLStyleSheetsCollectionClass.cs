@@ -20,7 +20,7 @@ namespace MSHTML
 	public class HTMLStyleSheetsCollectionClass : IHTMLStyleSheetsCollection, HTMLStyleSheetsCollection, IEnumerable
 	{
 		// Methods
-		[DispId(-4), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		/// <summary>
