@@ -1,5 +1,3 @@
-using MSHTML;
-
 namespace MSHTML {
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   internal sealed partial class HTMLDocumentEvents2_SinkHelper

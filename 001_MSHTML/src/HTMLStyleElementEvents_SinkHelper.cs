@@ -1,6 +1,3 @@
-using System.Drawing.Design;
-using System.Windows.Forms;
-using System.Windows.Forms.Design;
 using System.Runtime.InteropServices;
 
 namespace MSHTML
