@@ -1,318 +1,515 @@
 namespace MSHTML
 {
-    using System.Runtime.InteropServices;
-
-    /// <summary>
-    /// ComVisible(false) keeps these delegates out of the type library, so COM clients never see
-    /// them; they exist only for managed subscribers of the sink helpers.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_ondatasetchangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_ondatasetcompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// A bool return is handed back to the engine as the event's result; for cancelable events such
-    /// as double-click, returning false asks it to skip the default action. Changing a delegate
-    /// from bool to void, or back, breaks the dispatch signature the sink relies on.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondblclickEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// Drag handlers that return bool can veto the drag step; ondragend and ondragleave return void
-    /// because there is nothing left to cancel by then.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondragEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_ondragendEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondragenterEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_ondragleaveEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondragoverEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondragstartEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// Returning false from the drop handler is how a page suppresses the engine's default drop
-    /// handling; a true result lets it proceed.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_ondropEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// onerror returns void here, so the handler cannot suppress the engine's error handling
-    /// through its return value.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onerrorEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// onerrorupdate is bool while onerror is void; the two are separate events and must not share
-    /// a handler type.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onerrorupdateEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onfilterchangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onfocusEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onhelpEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onkeydownEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// Only keypress is bool among the key events; keydown and keyup return void, so cancellation
-    /// of typed input has to happen here.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onkeypressEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onkeyupEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onloadEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onlosecaptureEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onmousedownEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onmousemoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onmouseoutEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onmouseoverEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onmouseupEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// In this newer set, paste is the only clipboard event that takes the event object; the copy
-    /// and cut forms appear only in the parameterless set.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onpasteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onpropertychangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onreadystatechangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onresizeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onrowenterEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// rowexit returns bool so a data-bound handler can refuse to leave the current row; rowenter,
-    /// rowsdelete and rowsinserted cannot veto.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onrowexitEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onrowsdeleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onrowsinsertedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents2_onscrollEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents2_onselectstartEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
-
-    /// <summary>
-    /// The parameterless handlers below belong to the older event set; code that needs event
-    /// details such as the source element or key state must use the HTMLImgEvents2 form instead.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onabortEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onafterupdateEventHandler();
-
-    /// <summary>
-    /// The before-copy, before-cut and before-paste handlers return bool, so their result decides
-    /// whether the matching clipboard command is offered or allowed.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onbeforecopyEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onbeforecutEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onbeforeeditfocusEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onbeforepasteEventHandler();
-
-    /// <summary>
-    /// A false result from onbeforeupdate blocks the data-bound update, in which case onafterupdate
-    /// does not follow.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onbeforeupdateEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onblurEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_oncellchangeEventHandler();
-
-    /// <summary>
-    /// The click handler is bool here, so a false return cancels the click's default action, such
-    /// as following a link around the image.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onclickEventHandler();
-
-    /// <summary>
-    /// Returning false from the context menu handler suppresses the engine's own menu.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_oncontextmenuEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_oncopyEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_oncutEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_ondataavailableEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_ondatasetchangedEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_ondatasetcompleteEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondblclickEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondragEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_ondragendEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondragenterEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_ondragleaveEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondragoverEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondragstartEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_ondropEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onerrorEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onerrorupdateEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onfilterchangeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onfocusEventHandler();
-
-    /// <summary>
-    /// Returning false from the help handler stops the engine from showing its own help.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onhelpEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onkeydownEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onkeypressEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onkeyupEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onloadEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onlosecaptureEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onmousedownEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onmousemoveEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onmouseoutEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onmouseoverEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onmouseupEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onpasteEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onpropertychangeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onreadystatechangeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onresizeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onrowenterEventHandler();
-
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onrowexitEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onrowsdeleteEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onrowsinsertedEventHandler();
-
-    [ComVisible(false)]
-    public delegate void HTMLImgEvents_onscrollEventHandler();
-
-    /// <summary>
-    /// Returning false cancels the start of a selection on the image.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate bool HTMLImgEvents_onselectstartEventHandler();
+	using System.Runtime.InteropServices;
+	
+	[ClassInterface(ClassInterfaceType.None)]
+    internal sealed partial class HTMLImgEvents_SinkHelper : HTMLImgEvents
+    {
+        /// <summary>
+        /// Void notifications give nothing back to the caller, so their handlers cannot answer;
+        /// only the bool-returning methods pass a handler's result through.
+        /// </summary>
+        public void onabort()
+        {
+            // The null check lets this notification arrive before any handler is attached without
+            // throwing; with no handler it simply returns.
+            if (m_onabortDelegate != null)
+            {
+                m_onabortDelegate();
+            }
+        }
+
+        public void onerror()
+        {
+            if (m_onerrorDelegate != null)
+            {
+                m_onerrorDelegate();
+            }
+        }
+
+        public void onload()
+        {
+            if (m_onloadDelegate != null)
+            {
+                m_onloadDelegate();
+            }
+        }
+
+        public void onbeforeeditfocus()
+        {
+            if (m_onbeforeeditfocusDelegate != null)
+            {
+                m_onbeforeeditfocusDelegate();
+            }
+        }
+
+        public void onreadystatechange()
+        {
+            if (m_onreadystatechangeDelegate != null)
+            {
+                m_onreadystatechangeDelegate();
+            }
+        }
+
+        public void oncellchange()
+        {
+            if (m_oncellchangeDelegate != null)
+            {
+                m_oncellchangeDelegate();
+            }
+        }
+
+        public void onrowsinserted()
+        {
+            if (m_onrowsinsertedDelegate != null)
+            {
+                m_onrowsinsertedDelegate();
+            }
+        }
+
+        public void onrowsdelete()
+        {
+            if (m_onrowsdeleteDelegate != null)
+            {
+                m_onrowsdeleteDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Returns false when no handler is attached, the same value every bool-returning
+        /// notification in this class gives back in that case. A handler's own answer is passed
+        /// back to the caller unchanged.
+        /// </summary>
+        public bool oncontextmenu()
+        {
+            if (m_oncontextmenuDelegate != null)
+            {
+                // The handler's answer goes back as the notification's result, so handler code
+                // decides what the caller receives here.
+                return m_oncontextmenuDelegate();
+            }
+            // With no handler attached the caller always receives false from this notification.
+            return false;
+        }
+
+        public bool onpaste()
+        {
+            if (m_onpasteDelegate != null)
+            {
+                // As with oncontextmenu, the handler's answer is returned unchanged and false
+                // stands in when no handler is set.
+                return m_onpasteDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforepaste()
+        {
+            if (m_onbeforepasteDelegate != null)
+            {
+                return m_onbeforepasteDelegate();
+            }
+            return false;
+        }
+
+        public bool oncopy()
+        {
+            if (m_oncopyDelegate != null)
+            {
+                // The copy family (oncopy, onbeforecopy, oncut, onbeforecut) follows the same
+                // rule: the handler's answer, or false without one.
+                return m_oncopyDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforecopy()
+        {
+            if (m_onbeforecopyDelegate != null)
+            {
+                return m_onbeforecopyDelegate();
+            }
+            return false;
+        }
+
+        public bool oncut()
+        {
+            if (m_oncutDelegate != null)
+            {
+                return m_oncutDelegate();
+            }
+            return false;
+        }
+
+        public bool onbeforecut()
+        {
+            if (m_onbeforecutDelegate != null)
+            {
+                return m_onbeforecutDelegate();
+            }
+            return false;
+        }
+
+        public bool ondrop()
+        {
+            if (m_ondropDelegate != null)
+            {
+                // The drag and drop notifications that return bool (ondrop, ondragover,
+                // ondragenter, ondrag, ondragstart) pass back the handler's answer, or false when
+                // none is attached.
+                return m_ondropDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// ondragleave and ondragend are void, unlike their neighbours, so handlers for them have
+        /// no way to answer.
+        /// </summary>
+        public void ondragleave()
+        {
+            if (m_ondragleaveDelegate != null)
+            {
+                m_ondragleaveDelegate();
+            }
+        }
+
+        public bool ondragover()
+        {
+            if (m_ondragoverDelegate != null)
+            {
+                return m_ondragoverDelegate();
+            }
+            return false;
+        }
+
+        public bool ondragenter()
+        {
+            if (m_ondragenterDelegate != null)
+            {
+                return m_ondragenterDelegate();
+            }
+            return false;
+        }
+
+        public void ondragend()
+        {
+            if (m_ondragendDelegate != null)
+            {
+                m_ondragendDelegate();
+            }
+        }
+
+        public bool ondrag()
+        {
+            if (m_ondragDelegate != null)
+            {
+                return m_ondragDelegate();
+            }
+            return false;
+        }
+
+        public void onresize()
+        {
+            if (m_onresizeDelegate != null)
+            {
+                m_onresizeDelegate();
+            }
+        }
+
+        public void onblur()
+        {
+            if (m_onblurDelegate != null)
+            {
+                m_onblurDelegate();
+            }
+        }
+
+        public void onfocus()
+        {
+            if (m_onfocusDelegate != null)
+            {
+                m_onfocusDelegate();
+            }
+        }
+
+        public void onscroll()
+        {
+            if (m_onscrollDelegate != null)
+            {
+                m_onscrollDelegate();
+            }
+        }
+
+        public void onpropertychange()
+        {
+            if (m_onpropertychangeDelegate != null)
+            {
+                m_onpropertychangeDelegate();
+            }
+        }
+
+        public void onlosecapture()
+        {
+            if (m_onlosecaptureDelegate != null)
+            {
+                m_onlosecaptureDelegate();
+            }
+        }
+
+        public void ondatasetcomplete()
+        {
+            if (m_ondatasetcompleteDelegate != null)
+            {
+                m_ondatasetcompleteDelegate();
+            }
+        }
+
+        public void ondataavailable()
+        {
+            if (m_ondataavailableDelegate != null)
+            {
+                m_ondataavailableDelegate();
+            }
+        }
+
+        public void ondatasetchanged()
+        {
+            if (m_ondatasetchangedDelegate != null)
+            {
+                m_ondatasetchangedDelegate();
+            }
+        }
+
+        public void onrowenter()
+        {
+            if (m_onrowenterDelegate != null)
+            {
+                m_onrowenterDelegate();
+            }
+        }
+
+        public bool onrowexit()
+        {
+            if (m_onrowexitDelegate != null)
+            {
+                // Of the row and update notifications, onrowexit, onerrorupdate and onbeforeupdate
+                // return the handler's answer or false; the rest are void.
+                return m_onrowexitDelegate();
+            }
+            return false;
+        }
+
+        public bool onerrorupdate()
+        {
+            if (m_onerrorupdateDelegate != null)
+            {
+                return m_onerrorupdateDelegate();
+            }
+            return false;
+        }
+
+        public void onafterupdate()
+        {
+            if (m_onafterupdateDelegate != null)
+            {
+                m_onafterupdateDelegate();
+            }
+        }
+
+        public bool onbeforeupdate()
+        {
+            if (m_onbeforeupdateDelegate != null)
+            {
+                return m_onbeforeupdateDelegate();
+            }
+            return false;
+        }
+
+        public bool ondragstart()
+        {
+            if (m_ondragstartDelegate != null)
+            {
+                return m_ondragstartDelegate();
+            }
+            return false;
+        }
+
+        public void onfilterchange()
+        {
+            if (m_onfilterchangeDelegate != null)
+            {
+                m_onfilterchangeDelegate();
+            }
+        }
+
+        public bool onselectstart()
+        {
+            if (m_onselectstartDelegate != null)
+            {
+                // onselectstart returns the handler's answer, or false when no handler is
+                // attached.
+                return m_onselectstartDelegate();
+            }
+            return false;
+        }
+
+        public void onmouseup()
+        {
+            if (m_onmouseupDelegate != null)
+            {
+                m_onmouseupDelegate();
+            }
+        }
+
+        public void onmousedown()
+        {
+            if (m_onmousedownDelegate != null)
+            {
+                m_onmousedownDelegate();
+            }
+        }
+
+        public void onmousemove()
+        {
+            if (m_onmousemoveDelegate != null)
+            {
+                m_onmousemoveDelegate();
+            }
+        }
+
+        public void onmouseover()
+        {
+            if (m_onmouseoverDelegate != null)
+            {
+                m_onmouseoverDelegate();
+            }
+        }
+
+        public void onmouseout()
+        {
+            if (m_onmouseoutDelegate != null)
+            {
+                m_onmouseoutDelegate();
+            }
+        }
+
+        public void onkeyup()
+        {
+            if (m_onkeyupDelegate != null)
+            {
+                m_onkeyupDelegate();
+            }
+        }
+
+        public void onkeydown()
+        {
+            if (m_onkeydownDelegate != null)
+            {
+                m_onkeydownDelegate();
+            }
+        }
+
+        public bool onkeypress()
+        {
+            if (m_onkeypressDelegate != null)
+            {
+                // onkeypress is the only keyboard notification here that returns a value; onkeyup
+                // and onkeydown are void.
+                return m_onkeypressDelegate();
+            }
+            return false;
+        }
+
+        public bool ondblclick()
+        {
+            if (m_ondblclickDelegate != null)
+            {
+                // ondblclick, onclick and onhelp each return the handler's answer, or false
+                // without one, while the mouse up, down, move, over and out notifications are
+                // void.
+                return m_ondblclickDelegate();
+            }
+            return false;
+        }
+
+        public bool onclick()
+        {
+            if (m_onclickDelegate != null)
+            {
+                return m_onclickDelegate();
+            }
+            return false;
+        }
+
+        public bool onhelp()
+        {
+            if (m_onhelpDelegate != null)
+            {
+                return m_onhelpDelegate();
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Starts with every handler slot null and the cookie at zero, so each notification is a
+        /// no-op, and each cancellable one answers false, until a handler is assigned.
+        /// </summary>
+        internal HTMLImgEvents_SinkHelper()
+        {
+            // Zero is the starting value of m_dwCookie before anything is stored in it.
+            m_dwCookie = 0;
+            m_onabortDelegate = null;
+            m_onerrorDelegate = null;
+            m_onloadDelegate = null;
+            m_onbeforeeditfocusDelegate = null;
+            m_onreadystatechangeDelegate = null;
+            m_oncellchangeDelegate = null;
+            m_onrowsinsertedDelegate = null;
+            m_onrowsdeleteDelegate = null;
+            m_oncontextmenuDelegate = null;
+            m_onpasteDelegate = null;
+            m_onbeforepasteDelegate = null;
+            m_oncopyDelegate = null;
+            m_onbeforecopyDelegate = null;
+            m_oncutDelegate = null;
+            m_onbeforecutDelegate = null;
+            m_ondropDelegate = null;
+            m_ondragleaveDelegate = null;
+            m_ondragoverDelegate = null;
+            m_ondragenterDelegate = null;
+            m_ondragendDelegate = null;
+            m_ondragDelegate = null;
+            m_onresizeDelegate = null;
+            m_onblurDelegate = null;
+            m_onfocusDelegate = null;
+            m_onscrollDelegate = null;
+            m_onpropertychangeDelegate = null;
+            m_onlosecaptureDelegate = null;
+            m_ondatasetcompleteDelegate = null;
+            m_ondataavailableDelegate = null;
+            m_ondatasetchangedDelegate = null;
+            m_onrowenterDelegate = null;
+            m_onrowexitDelegate = null;
+            m_onerrorupdateDelegate = null;
+            m_onafterupdateDelegate = null;
+            m_onbeforeupdateDelegate = null;
+            m_ondragstartDelegate = null;
+            m_onfilterchangeDelegate = null;
+            m_onselectstartDelegate = null;
+            m_onmouseupDelegate = null;
+            m_onmousedownDelegate = null;
+            m_onmousemoveDelegate = null;
+            m_onmouseoverDelegate = null;
+            m_onmouseoutDelegate = null;
+            m_onkeyupDelegate = null;
+            m_onkeydownDelegate = null;
+            m_onkeypressDelegate = null;
+            m_ondblclickDelegate = null;
+            m_onclickDelegate = null;
+            // Every handler field is set to null here, so adding a notification means adding its
+            // field to this list as well for the same starting state.
+            m_onhelpDelegate = null;
+        }
+    }
 }
