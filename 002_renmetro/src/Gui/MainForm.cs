@@ -21,7 +21,7 @@ namespace renmetro.Gui
 		/// The delegate is kept in a field so the very instance that was attached can be removed
 		/// with -=.
 		/// </summary>
-		private renmetro.Nich.AbstractBoard.ThreadReceived ThreadRecevedDelegate_;
+		private renmetro.Nich.AbstractBoard.ThreadReceived _ThreadReceivedDelegate;
 		private renmetro.Nich.NichThread.UpdateState		_ThreadUpdateDelegate;
 
 		private HintForm   _hintform;
@@ -445,7 +445,7 @@ namespace renmetro.Gui
 			//AddressTextBox
 			//
 			this.AddressTextBox.Location = new Point(82, 62);
-			this.AddressTextBox.Name = "AddressTexBox";
+			this.AddressTextBox.Name = "AddressTextBox";
 			this.AddressTextBox.Size = new System.Drawing.Size(526, 18);
 			this.AddressTextBox.TabIndex = 4;
 			//
@@ -614,10 +614,10 @@ namespace renmetro.Gui
 			this._hintform.Unvisible();
 
 			// This creates the one tab that always exists; CloseThread never removes the last tab.
-			ThreadBrowser thread = new ThreadBrowser();
+			ThreadBrowser threadbrowser = new ThreadBrowser();
 			// Every tab shares the one hint form.
-			thread.Hint = _hintform;
-			this.ThreadTabControl.TabPages.Add(thread);
+			threadbrowser.Hint = _hintform;
+			this.ThreadTabControl.TabPages.Add(threadbrowser);
 		}
 		private void MainToolBar_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
 		{
@@ -848,15 +848,15 @@ namespace renmetro.Gui
 				// The handler is detached before switching boards, so threads still arriving from
 				// the old board stop reaching this form. Board_ThreadReceived also checks the
 				// sender.
-				this._selectedboard.OnThreadReceived -= ThreadRecevedDelegate_;
+				this._selectedboard.OnThreadReceived -= _ThreadReceivedDelegate;
 			}
 
 			if( board != null){
 				this._selectedboard = board;
 
 				// デリゲートの作成
-				ThreadRecevedDelegate_ = new AbstractBoard.ThreadReceived(this.Board_ThreadReceived);
-				board.OnThreadReceived += ThreadRecevedDelegate_;
+				_ThreadReceivedDelegate = new AbstractBoard.ThreadReceived(this.Board_ThreadReceived);
+				board.OnThreadReceived += _ThreadReceivedDelegate;
 
 				// 板を開始する
 				board.Download();

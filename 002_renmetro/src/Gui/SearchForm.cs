@@ -92,7 +92,7 @@ namespace renmetro.Gui
 //
 // TopicRadioButton
 //
-			this.TopicRadioButton.Name = "SearchTextBox";
+			this.TopicRadioButton.Name = "TopicRadioButton";
 			this.TopicRadioButton.Text = "表示中のスレッドタイトルから";
 			this.TopicRadioButton.Location= new System.Drawing.Point(20 , 30);
 			this.TopicRadioButton.Size = new System.Drawing.Size(200, 20);
