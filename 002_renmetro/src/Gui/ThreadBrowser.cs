@@ -17,8 +17,8 @@ namespace renmetro.Gui
 
         private bool _WaitAbout = false;
 
-        private NichThread.MessageReceived _MessageReceivedEvent;
-        private NichThread.UpdateState _UpdateStateEvent;
+        private NichThread.MessageReceived _MessageReceivedDelegate;
+        private NichThread.UpdateState _UpdateStateDelegate;
 
         private int _logloadedcount;
         private int _viewlimit;
@@ -77,8 +77,8 @@ namespace renmetro.Gui
         {
             InitializeComponent();
 
-            _MessageReceivedEvent = new NichThread.MessageReceived(Thread_MessageReceived);
-            _UpdateStateEvent = new NichThread.UpdateState(Thread_UpdateState);
+            _MessageReceivedDelegate = new NichThread.MessageReceived(Thread_MessageReceived);
+            _UpdateStateDelegate = new NichThread.UpdateState(Thread_UpdateState);
 
             //このブラウザを初期化
             NavigateBlank();
@@ -100,8 +100,8 @@ namespace renmetro.Gui
 
             if ( _Thread != null )
             {
-                _Thread.OnMessageReceived += _MessageReceivedEvent;
-                _Thread.OnUpdateState += _UpdateStateEvent;
+                _Thread.OnMessageReceived += _MessageReceivedDelegate;
+                _Thread.OnUpdateState += _UpdateStateDelegate;
 
                 //タブのタイトル
                 this.Text = _Thread.Title;
@@ -121,8 +121,8 @@ namespace renmetro.Gui
             //スレッドがセットされていたら外す
             if ( _Thread != null )
             {
-                _Thread.OnMessageReceived -= _MessageReceivedEvent;
-                _Thread.OnUpdateState -= _UpdateStateEvent;
+                _Thread.OnMessageReceived -= _MessageReceivedDelegate;
+                _Thread.OnUpdateState -= _UpdateStateDelegate;
 
                 //ログの位置を保存しておく
                 SaveScrollPosition();
@@ -261,7 +261,6 @@ namespace renmetro.Gui
 
                 int scrolltop = body.scrollTop;
                 int scrollheight = body.scrollHeight;
-                int offsetheight = body.offsetHeight;
 
                 int space = scrollheight - scrolltop;
 
@@ -332,11 +331,7 @@ namespace renmetro.Gui
             resbody = resbody.Replace( "&MESSAGE" ,message.Body );
 
             //ブラウザに表示
-            string outputbody;
-
-            outputbody = "<a name=\"a" + message.Index.ToString() + "\"></a>" + resbody + "\r\n";
-
-            BrowserOutput( outputbody );
+            BrowserOutput( "<a name=\"a" + message.Index.ToString() + "\"></a>" + resbody + "\r\n" );
         }
 
         /// <summary>

@@ -25,9 +25,7 @@ namespace renmetro.Nich
         {
             Match m = Regex.Match( server ,@"\.(.+)$" );
 
-            string boardpath = m.Groups[1].Value + "/" + boardid;
-
-            return boardpath;
+            return m.Groups[1].Value + "/" + boardid;
         }
 
         #region 
