@@ -203,5 +203,16 @@ public class MainFormTests
             Assert.Equal("書籍", window.Boards.SelectedItem);
             TestBoard.WaitFor(() => window.Threads.Items.Count == 1);
         }
+
+        File.WriteAllText(Config.FavoriteIdxPath, TestBoard.Board("ニュース速報").BoardPath + "/685\n");
+        TestBoard.Start();
+        using (var window = new Window())
+        {
+            window.OpenBoard("お気に入り", 1);
+            Search(window, "");
+            Assert.Single(window.Threads.Items);
+            Search(window, "天気");
+            Assert.Empty(window.Threads.Items);
+        }
     }
 }

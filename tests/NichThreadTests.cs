@@ -145,7 +145,7 @@ public class NichThreadTests
         Assert.Empty(restarted.MessageList);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { restarted.GotMessageCount, restarted.NewMessageCount, restarted.LastSpace });
         var erased = new NichThread(thread.ThreadPath);
-        Assert.Equal(new object[] { false, null, 0 }, new object[] { erased.IsFavorite, erased.Title, erased.LastSpace });
+        Assert.Equal(new object[] { false, "", 0 }, new object[] { erased.IsFavorite, erased.Title, erased.LastSpace });
         Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(Config.AppPath + thread.ThreadPath), "504.*"));
     }
 }

@@ -34,7 +34,7 @@ namespace renmetro.Nich
 		private bool _logread;
 
 		private int _index;
-		private string _title;
+		private string _title = "";
 		private int _messagecount;
 		private int _gotmessagecount;
 		private int _newmessagecount;
