@@ -41,7 +41,7 @@ public class ThreadBrowserTests
     }
 
     [Fact]
-    public void ReleasingTheRightButtonOnARowReadsTheThreadIntoTheTab()
+    public void ReleasingTheLeftButtonOnARowReadsTheThreadIntoTheTab()
     {
         NichThread thread = TestBoard.Thread("701", "名無し<><>本文<br>二行", "駅好き<>eki@example.jp<>二つ目");
         TestBoard.Files["/news/subject.txt"] = "701.dat<>読むスレ (2)\n";
